@@ -1,0 +1,36 @@
+namespace Gardetec.UI.Web.Views {
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+    
+    
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Gardetec.UI.Web.Views.GardetecViewUserControl")]
+    public class GardetecViewUserControl_Accessor : BaseShadow {
+        
+        protected static PrivateType m_privateType = new PrivateType("Gardetec.UI.Web, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Gardetec.UI.Web.Views.GardetecViewUserControl");
+        
+        public GardetecViewUserControl_Accessor(PrivateObject a) : 
+                base(a) {
+        }
+        
+        public static PrivateType ShadowedType {
+            get {
+                return m_privateType;
+            }
+        }
+        
+        public static GardetecViewUserControl_Accessor AttachShadow(object a) {
+            return new GardetecViewUserControl_Accessor(new PrivateObject(a, m_privateType));
+        }
+        
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GardetecForm")]
+        public GardetecForm GardetecForm {
+            [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_GardetecForm@0")]
+            get {
+                System.Type[] argumentTypes;
+                argumentTypes = new System.Type[0];
+                object[] arguments;
+                arguments = new object[0];
+                return ((GardetecForm)(m_privateObject.Invoke("get_GardetecForm", argumentTypes, arguments)));
+            }
+        }
+    }
+}
