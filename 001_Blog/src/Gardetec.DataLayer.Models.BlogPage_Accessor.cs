@@ -1,8 +1,8 @@
 namespace Gardetec.DataLayer.Models
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 
@@ -372,21 +372,21 @@ namespace Gardetec.DataLayer.Models
         /// A wrapper for the private property BlogConfigReference
         ///</summary>
         [ShadowingAttribute("BlogConfigReference")]
-        public System.Data.Objects.DataClasses.EntityReference<BlogConfig> BlogConfigReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig> BlogConfigReference
         {
             [ShadowingAttribute("get_BlogConfigReference@0")]
             get
             {
                 Type[] argTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return (System.Data.Objects.DataClasses.EntityReference<BlogConfig>)(m_privateObject.Invoke("get_BlogConfigReference", argTypes, paramValues));
+                return (System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig>)(m_privateObject.Invoke("get_BlogConfigReference", argTypes, paramValues));
             }
             [ShadowingAttribute("set_BlogConfigReference@1")]
             set
             {
                 Type[] argTypes = new Type[1];
                 object[] paramValues = new object[1];
-                argTypes[0] = typeof(System.Data.Objects.DataClasses.EntityReference<BlogConfig>);
+                argTypes[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig>);
                 paramValues[0] = value;
                 m_privateObject.Invoke("set_BlogConfigReference", argTypes, paramValues);
             }
@@ -420,21 +420,21 @@ namespace Gardetec.DataLayer.Models
         /// A wrapper for the private property BlogUserReference
         ///</summary>
         [ShadowingAttribute("BlogUserReference")]
-        public System.Data.Objects.DataClasses.EntityReference<BlogUser> BlogUserReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogUser> BlogUserReference
         {
             [ShadowingAttribute("get_BlogUserReference@0")]
             get
             {
                 Type[] argTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return (System.Data.Objects.DataClasses.EntityReference<BlogUser>)(m_privateObject.Invoke("get_BlogUserReference", argTypes, paramValues));
+                return (System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogUser>)(m_privateObject.Invoke("get_BlogUserReference", argTypes, paramValues));
             }
             [ShadowingAttribute("set_BlogUserReference@1")]
             set
             {
                 Type[] argTypes = new Type[1];
                 object[] paramValues = new object[1];
-                argTypes[0] = typeof(System.Data.Objects.DataClasses.EntityReference<BlogUser>);
+                argTypes[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogUser>);
                 paramValues[0] = value;
                 m_privateObject.Invoke("set_BlogUserReference", argTypes, paramValues);
             }
@@ -468,21 +468,21 @@ namespace Gardetec.DataLayer.Models
         /// A wrapper for the private property BlogUser1Reference
         ///</summary>
         [ShadowingAttribute("BlogUser1Reference")]
-        public System.Data.Objects.DataClasses.EntityReference<BlogUser> BlogUser1Reference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogUser> BlogUser1Reference
         {
             [ShadowingAttribute("get_BlogUser1Reference@0")]
             get
             {
                 Type[] argTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return (System.Data.Objects.DataClasses.EntityReference<BlogUser>)(m_privateObject.Invoke("get_BlogUser1Reference", argTypes, paramValues));
+                return (System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogUser>)(m_privateObject.Invoke("get_BlogUser1Reference", argTypes, paramValues));
             }
             [ShadowingAttribute("set_BlogUser1Reference@1")]
             set
             {
                 Type[] argTypes = new Type[1];
                 object[] paramValues = new object[1];
-                argTypes[0] = typeof(System.Data.Objects.DataClasses.EntityReference<BlogUser>);
+                argTypes[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogUser>);
                 paramValues[0] = value;
                 m_privateObject.Invoke("set_BlogUser1Reference", argTypes, paramValues);
             }

@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -393,7 +393,7 @@ namespace Gardetec.DataLayer.Models {
                 if (this._BlacklistId != value) {
                     this.OnBlacklistIdChanging(value);
                     this.ReportPropertyChanging("BlacklistId");
-                    this._BlacklistId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._BlacklistId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("BlacklistId");
                     this.OnBlacklistIdChanged();
                 }
@@ -415,7 +415,7 @@ namespace Gardetec.DataLayer.Models {
             set {
                 this.OnBlogConfigIdChanging(value);
                 this.ReportPropertyChanging("BlogConfigId");
-                this._BlogConfigId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._BlogConfigId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BlogConfigId");
                 this.OnBlogConfigIdChanged();
             }
@@ -436,7 +436,7 @@ namespace Gardetec.DataLayer.Models {
             set {
                 this.OnEmailAddressChanging(value);
                 this.ReportPropertyChanging("EmailAddress");
-                this._EmailAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._EmailAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("EmailAddress");
                 this.OnEmailAddressChanged();
             }
@@ -457,7 +457,7 @@ namespace Gardetec.DataLayer.Models {
             set {
                 this.OnCreateDateChanging(value);
                 this.ReportPropertyChanging("CreateDate");
-                this._CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreateDate");
                 this.OnCreateDateChanged();
             }
@@ -546,7 +546,7 @@ namespace Gardetec.DataLayer.Models {
                 if (this._BlogCategoryId != value) {
                     this.OnBlogCategoryIdChanging(value);
                     this.ReportPropertyChanging("BlogCategoryId");
-                    this._BlogCategoryId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._BlogCategoryId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("BlogCategoryId");
                     this.OnBlogCategoryIdChanged();
                 }
@@ -568,7 +568,7 @@ namespace Gardetec.DataLayer.Models {
             set {
                 this.OnBlogConfigIdChanging(value);
                 this.ReportPropertyChanging("BlogConfigId");
-                this._BlogConfigId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._BlogConfigId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BlogConfigId");
                 this.OnBlogConfigIdChanged();
             }
@@ -589,7 +589,7 @@ namespace Gardetec.DataLayer.Models {
             set {
                 this.OnDescriptionChanging(value);
                 this.ReportPropertyChanging("Description");
-                this._Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Description");
                 this.OnDescriptionChanged();
             }
@@ -610,7 +610,7 @@ namespace Gardetec.DataLayer.Models {
             set {
                 this.OnIsActiveChanging(value);
                 this.ReportPropertyChanging("IsActive");
-                this._IsActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsActive");
                 this.OnIsActiveChanged();
             }
@@ -631,7 +631,7 @@ namespace Gardetec.DataLayer.Models {
             set {
                 this.OnTitleChanging(value);
                 this.ReportPropertyChanging("Title");
-                this._Title = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Title = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Title");
                 this.OnTitleChanged();
             }
@@ -652,7 +652,7 @@ namespace Gardetec.DataLayer.Models {
             set {
                 this.OnCreateDateChanging(value);
                 this.ReportPropertyChanging("CreateDate");
-                this._CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreateDate");
                 this.OnCreateDateChanged();
             }
@@ -673,7 +673,7 @@ namespace Gardetec.DataLayer.Models {
             set {
                 this.OnCreatedByIdChanging(value);
                 this.ReportPropertyChanging("CreatedById");
-                this._CreatedById = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreatedById = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreatedById");
                 this.OnCreatedByIdChanged();
             }

@@ -395,21 +395,21 @@ namespace Gardetec.DataLayer.Models
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("BlogConfigReference")]
-        public System.Data.Objects.DataClasses.EntityReference<BlogConfig> BlogConfigReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig> BlogConfigReference
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogConfigReference@0")]
             get
             {
                 System.Type[] a = new System.Type[0];
                 object[] b = new object[0];
-                return ((System.Data.Objects.DataClasses.EntityReference<BlogConfig>)(m_privateObject.Invoke("get_BlogConfigReference", a, b)));
+                return ((System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig>)(m_privateObject.Invoke("get_BlogConfigReference", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogConfigReference@1")]
             set
             {
                 System.Type[] a = new System.Type[1];
                 object[] b = new object[1];
-                a[0] = typeof(System.Data.Objects.DataClasses.EntityReference<BlogConfig>);
+                a[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig>);
                 b[0] = value;
                 m_privateObject.Invoke("set_BlogConfigReference", a, b);
             }
@@ -437,21 +437,21 @@ namespace Gardetec.DataLayer.Models
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("BlogEntryReference")]
-        public System.Data.Objects.DataClasses.EntityReference<BlogEntry> BlogEntryReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogEntry> BlogEntryReference
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogEntryReference@0")]
             get
             {
                 System.Type[] a = new System.Type[0];
                 object[] b = new object[0];
-                return ((System.Data.Objects.DataClasses.EntityReference<BlogEntry>)(m_privateObject.Invoke("get_BlogEntryReference", a, b)));
+                return ((System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogEntry>)(m_privateObject.Invoke("get_BlogEntryReference", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogEntryReference@1")]
             set
             {
                 System.Type[] a = new System.Type[1];
                 object[] b = new object[1];
-                a[0] = typeof(System.Data.Objects.DataClasses.EntityReference<BlogEntry>);
+                a[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogEntry>);
                 b[0] = value;
                 m_privateObject.Invoke("set_BlogEntryReference", a, b);
             }
@@ -479,21 +479,21 @@ namespace Gardetec.DataLayer.Models
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("BlogFeedbackAuthorReference")]
-        public System.Data.Objects.DataClasses.EntityReference<BlogFeedbackAuthor> BlogFeedbackAuthorReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogFeedbackAuthor> BlogFeedbackAuthorReference
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogFeedbackAuthorReference@0")]
             get
             {
                 System.Type[] a = new System.Type[0];
                 object[] b = new object[0];
-                return ((System.Data.Objects.DataClasses.EntityReference<BlogFeedbackAuthor>)(m_privateObject.Invoke("get_BlogFeedbackAuthorReference", a, b)));
+                return ((System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogFeedbackAuthor>)(m_privateObject.Invoke("get_BlogFeedbackAuthorReference", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogFeedbackAuthorReference@1")]
             set
             {
                 System.Type[] a = new System.Type[1];
                 object[] b = new object[1];
-                a[0] = typeof(System.Data.Objects.DataClasses.EntityReference<BlogFeedbackAuthor>);
+                a[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogFeedbackAuthor>);
                 b[0] = value;
                 m_privateObject.Invoke("set_BlogFeedbackAuthorReference", a, b);
             }

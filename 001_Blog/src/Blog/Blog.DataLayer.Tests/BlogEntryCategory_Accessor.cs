@@ -2,8 +2,8 @@ namespace Gardetec.DataLayer.Models
 {
     using System;
     using System.Data;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Reflection;
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Gardetec.DataLayer.Models.BlogEntryCategory")]
@@ -155,21 +155,21 @@ namespace Gardetec.DataLayer.Models
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("BlogEntryReference")]
-        public global::System.Data.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogEntry> BlogEntryReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogEntry> BlogEntryReference
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogEntryReference@0")]
             get
             {
                 global::System.Type[] a = new global::System.Type[0];
                 object[] b = new object[0];
-                return ((global::System.Data.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>)(this.m_privateObject.Invoke("get_BlogEntryReference", a, b)));
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>)(this.m_privateObject.Invoke("get_BlogEntryReference", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogEntryReference@1")]
             set
             {
                 global::System.Type[] a = new global::System.Type[1];
                 object[] b = new object[1];
-                a[0] = typeof(global::System.Data.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>);
+                a[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>);
                 b[0] = (object)value;
                 this.m_privateObject.Invoke("set_BlogEntryReference", a, b);
             }
@@ -197,21 +197,21 @@ namespace Gardetec.DataLayer.Models
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("BlogCategoryReference")]
-        public global::System.Data.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogCategory> BlogCategoryReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogCategory> BlogCategoryReference
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogCategoryReference@0")]
             get
             {
                 global::System.Type[] a = new global::System.Type[0];
                 object[] b = new object[0];
-                return ((global::System.Data.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogCategory>)(this.m_privateObject.Invoke("get_BlogCategoryReference", a, b)));
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogCategory>)(this.m_privateObject.Invoke("get_BlogCategoryReference", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogCategoryReference@1")]
             set
             {
                 global::System.Type[] a = new global::System.Type[1];
                 object[] b = new object[1];
-                a[0] = typeof(global::System.Data.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogCategory>);
+                a[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogCategory>);
                 b[0] = (object)value;
                 this.m_privateObject.Invoke("set_BlogCategoryReference", a, b);
             }

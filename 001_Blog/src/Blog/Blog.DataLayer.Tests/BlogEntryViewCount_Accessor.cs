@@ -2,8 +2,8 @@ namespace Gardetec.DataLayer.Models
 {
     using System;
     using System.Data;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Reflection;
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Gardetec.DataLayer.Models.BlogEntryViewCount")]
@@ -178,21 +178,21 @@ namespace Gardetec.DataLayer.Models
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("BlogConfigReference")]
-        public global::System.Data.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig> BlogConfigReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig> BlogConfigReference
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogConfigReference@0")]
             get
             {
                 global::System.Type[] a = new global::System.Type[0];
                 object[] b = new object[0];
-                return ((global::System.Data.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogConfig>)(this.m_privateObject.Invoke("get_BlogConfigReference", a, b)));
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogConfig>)(this.m_privateObject.Invoke("get_BlogConfigReference", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogConfigReference@1")]
             set
             {
                 global::System.Type[] a = new global::System.Type[1];
                 object[] b = new object[1];
-                a[0] = typeof(global::System.Data.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogConfig>);
+                a[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogConfig>);
                 b[0] = (object)value;
                 this.m_privateObject.Invoke("set_BlogConfigReference", a, b);
             }
@@ -220,21 +220,21 @@ namespace Gardetec.DataLayer.Models
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("BlogEntryReference")]
-        public global::System.Data.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogEntry> BlogEntryReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogEntry> BlogEntryReference
         {
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogEntryReference@0")]
             get
             {
                 global::System.Type[] a = new global::System.Type[0];
                 object[] b = new object[0];
-                return ((global::System.Data.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>)(this.m_privateObject.Invoke("get_BlogEntryReference", a, b)));
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>)(this.m_privateObject.Invoke("get_BlogEntryReference", a, b)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogEntryReference@1")]
             set
             {
                 global::System.Type[] a = new global::System.Type[1];
                 object[] b = new object[1];
-                a[0] = typeof(global::System.Data.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>);
+                a[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>);
                 b[0] = (object)value;
                 this.m_privateObject.Invoke("set_BlogEntryReference", a, b);
             }

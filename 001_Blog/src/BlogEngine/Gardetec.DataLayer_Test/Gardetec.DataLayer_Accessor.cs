@@ -1,7 +1,7 @@
 namespace Gardetec.DataLayer.Models
 {
     using Microsoft.VisualStudio.TestTools.UnitTesting;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System;
 
 
@@ -194,19 +194,19 @@ namespace Gardetec.DataLayer.Models
         /// </summary>
         /// <value>The blog config reference.</value>
         [Shadowing("BlogConfigReference")]
-        public System.Data.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig> BlogConfigReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig> BlogConfigReference
         {
             [Shadowing("get_BlogConfigReference@0")]
             get
             {
                 System.Type[] param_BlogConfigReference_B8_20 = new System.Type[0];
                 object[] param_BlogConfigReference_B8_21 = new object[0];
-                return (System.Data.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)m_privateObject.Invoke("get_BlogConfigReference", param_BlogConfigReference_B8_20, param_BlogConfigReference_B8_21);
+                return (System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)m_privateObject.Invoke("get_BlogConfigReference", param_BlogConfigReference_B8_20, param_BlogConfigReference_B8_21);
             }
             [Shadowing("set_BlogConfigReference@1")]
             set
             {
-                System.Type[] param_BlogConfigReference_B8_22 = new System.Type[1] { typeof(System.Data.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)};
+                System.Type[] param_BlogConfigReference_B8_22 = new System.Type[1] { typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)};
                 object[] param_BlogConfigReference_B8_23 = new object[1] { value};
                 m_privateObject.Invoke("set_BlogConfigReference", param_BlogConfigReference_B8_22, param_BlogConfigReference_B8_23);
             }
@@ -597,19 +597,19 @@ namespace Gardetec.DataLayer.Models
         /// </summary>
         /// <value>The blog config reference.</value>
         [Shadowing("BlogConfigReference")]
-        public System.Data.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig> BlogConfigReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig> BlogConfigReference
         {
             [Shadowing("get_BlogConfigReference@0")]
             get
             {
                 System.Type[] param_BlogConfigReference_B12_40 = new System.Type[0];
                 object[] param_BlogConfigReference_B12_41 = new object[0];
-                return (System.Data.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)m_privateObject.Invoke("get_BlogConfigReference", param_BlogConfigReference_B12_40, param_BlogConfigReference_B12_41);
+                return (System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)m_privateObject.Invoke("get_BlogConfigReference", param_BlogConfigReference_B12_40, param_BlogConfigReference_B12_41);
             }
             [Shadowing("set_BlogConfigReference@1")]
             set
             {
-                System.Type[] param_BlogConfigReference_B12_42 = new System.Type[1] { typeof(System.Data.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)};
+                System.Type[] param_BlogConfigReference_B12_42 = new System.Type[1] { typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)};
                 object[] param_BlogConfigReference_B12_43 = new object[1] { value};
                 m_privateObject.Invoke("set_BlogConfigReference", param_BlogConfigReference_B12_42, param_BlogConfigReference_B12_43);
             }
@@ -643,19 +643,19 @@ namespace Gardetec.DataLayer.Models
         /// </summary>
         /// <value>The blog user reference.</value>
         [Shadowing("BlogUserReference")]
-        public System.Data.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogUser> BlogUserReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogUser> BlogUserReference
         {
             [Shadowing("get_BlogUserReference@0")]
             get
             {
                 System.Type[] param_BlogUserReference_B14_48 = new System.Type[0];
                 object[] param_BlogUserReference_B14_49 = new object[0];
-                return (System.Data.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogUser>)m_privateObject.Invoke("get_BlogUserReference", param_BlogUserReference_B14_48, param_BlogUserReference_B14_49);
+                return (System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogUser>)m_privateObject.Invoke("get_BlogUserReference", param_BlogUserReference_B14_48, param_BlogUserReference_B14_49);
             }
             [Shadowing("set_BlogUserReference@1")]
             set
             {
-                System.Type[] param_BlogUserReference_B14_50 = new System.Type[1] { typeof(System.Data.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogUser>)};
+                System.Type[] param_BlogUserReference_B14_50 = new System.Type[1] { typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogUser>)};
                 object[] param_BlogUserReference_B14_51 = new object[1] { value};
                 m_privateObject.Invoke("set_BlogUserReference", param_BlogUserReference_B14_50, param_BlogUserReference_B14_51);
             }
@@ -666,19 +666,19 @@ namespace Gardetec.DataLayer.Models
         /// </summary>
         /// <value>The blog entry categories.</value>
         [Shadowing("BlogEntryCategories")]
-        public System.Data.Objects.DataClasses.EntityCollection<Gardetec.DataLayer.Models.BlogEntryCategory> BlogEntryCategories
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Gardetec.DataLayer.Models.BlogEntryCategory> BlogEntryCategories
         {
             [Shadowing("get_BlogEntryCategories@0")]
             get
             {
                 System.Type[] param_BlogEntryCategories_B15_52 = new System.Type[0];
                 object[] param_BlogEntryCategories_B15_53 = new object[0];
-                return (System.Data.Objects.DataClasses.EntityCollection<Gardetec.DataLayer.Models.BlogEntryCategory>)m_privateObject.Invoke("get_BlogEntryCategories", param_BlogEntryCategories_B15_52, param_BlogEntryCategories_B15_53);
+                return (System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Gardetec.DataLayer.Models.BlogEntryCategory>)m_privateObject.Invoke("get_BlogEntryCategories", param_BlogEntryCategories_B15_52, param_BlogEntryCategories_B15_53);
             }
             [Shadowing("set_BlogEntryCategories@1")]
             set
             {
-                System.Type[] param_BlogEntryCategories_B15_54 = new System.Type[1] { typeof(System.Data.Objects.DataClasses.EntityCollection<Gardetec.DataLayer.Models.BlogEntryCategory>)};
+                System.Type[] param_BlogEntryCategories_B15_54 = new System.Type[1] { typeof(System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Gardetec.DataLayer.Models.BlogEntryCategory>)};
                 object[] param_BlogEntryCategories_B15_55 = new object[1] { value};
                 m_privateObject.Invoke("set_BlogEntryCategories", param_BlogEntryCategories_B15_54, param_BlogEntryCategories_B15_55);
             }

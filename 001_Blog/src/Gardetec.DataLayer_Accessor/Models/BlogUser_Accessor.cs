@@ -2,8 +2,8 @@ namespace Gardetec.DataLayer.Models
 {
     using System;
     using System.Data;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using Gardetec.DataLayer;
 

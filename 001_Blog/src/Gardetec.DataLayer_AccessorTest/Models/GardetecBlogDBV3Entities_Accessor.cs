@@ -2,11 +2,11 @@ namespace Gardetec.DataLayer.Models
 {
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using System;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
     using System.Data.Common;
-    using System.Data.Metadata.Edm;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Metadata.Edm;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Xml.Serialization;
 
     /// <summary>

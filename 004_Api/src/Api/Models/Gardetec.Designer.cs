@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -12,7 +12,7 @@ namespace Gardetec.DataLayer.Models
     /// No Metadata Documentation available.
     /// </summary>
     [Serializable()]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="GardetecBlogDBV3Model", Name="BlogEntryCategory")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="GardetecBlogDBV3Model", Name="BlogEntryCategory")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     public partial class BlogEntryCategory : EntityObject
     {
@@ -222,7 +222,7 @@ namespace Gardetec.DataLayer.Models
     /// No Metadata Documentation available.
     /// </summary>
     [Serializable()]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="GardetecBlogDBV3Model", Name="BlogEntryViewCount")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="GardetecBlogDBV3Model", Name="BlogEntryViewCount")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     public partial class BlogEntryViewCount : EntityObject
     {
@@ -458,7 +458,7 @@ namespace Gardetec.DataLayer.Models
     /// No Metadata Documentation available.
     /// </summary>
     [Serializable()]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="GardetecBlogDBV3Model", Name="BlogFeedback")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="GardetecBlogDBV3Model", Name="BlogFeedback")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     public partial class BlogFeedback : EntityObject
     {

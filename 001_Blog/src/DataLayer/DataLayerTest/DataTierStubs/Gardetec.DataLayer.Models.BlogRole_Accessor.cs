@@ -1,8 +1,8 @@
 namespace Gardetec.DataLayer.Models
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 
@@ -196,21 +196,21 @@ namespace Gardetec.DataLayer.Models
         /// A wrapper for the private property BlogConfigReference
         ///</summary>
         [ShadowingAttribute("BlogConfigReference")]
-        public System.Data.Objects.DataClasses.EntityReference<BlogConfig> BlogConfigReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig> BlogConfigReference
         {
             [ShadowingAttribute("get_BlogConfigReference@0")]
             get
             {
                 Type[] argTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return (System.Data.Objects.DataClasses.EntityReference<BlogConfig>)(m_privateObject.Invoke("get_BlogConfigReference", argTypes, paramValues));
+                return (System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig>)(m_privateObject.Invoke("get_BlogConfigReference", argTypes, paramValues));
             }
             [ShadowingAttribute("set_BlogConfigReference@1")]
             set
             {
                 Type[] argTypes = new Type[1];
                 object[] paramValues = new object[1];
-                argTypes[0] = typeof(System.Data.Objects.DataClasses.EntityReference<BlogConfig>);
+                argTypes[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig>);
                 paramValues[0] = value;
                 m_privateObject.Invoke("set_BlogConfigReference", argTypes, paramValues);
             }
@@ -220,21 +220,21 @@ namespace Gardetec.DataLayer.Models
         /// A wrapper for the private property BlogUserRoles
         ///</summary>
         [ShadowingAttribute("BlogUserRoles")]
-        public System.Data.Objects.DataClasses.EntityCollection<BlogUserRole> BlogUserRoles
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<BlogUserRole> BlogUserRoles
         {
             [ShadowingAttribute("get_BlogUserRoles@0")]
             get
             {
                 Type[] argTypes = new Type[0];
                 object[] paramValues = new object[0];
-                return (System.Data.Objects.DataClasses.EntityCollection<BlogUserRole>)(m_privateObject.Invoke("get_BlogUserRoles", argTypes, paramValues));
+                return (System.Data.Entity.Core.Objects.DataClasses.EntityCollection<BlogUserRole>)(m_privateObject.Invoke("get_BlogUserRoles", argTypes, paramValues));
             }
             [ShadowingAttribute("set_BlogUserRoles@1")]
             set
             {
                 Type[] argTypes = new Type[1];
                 object[] paramValues = new object[1];
-                argTypes[0] = typeof(System.Data.Objects.DataClasses.EntityCollection<BlogUserRole>);
+                argTypes[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityCollection<BlogUserRole>);
                 paramValues[0] = value;
                 m_privateObject.Invoke("set_BlogUserRoles", argTypes, paramValues);
             }

@@ -1,8 +1,8 @@
 namespace Gardetec.DataLayer.Models
 {
     using System;
-    using System.Data.Objects.DataClasses;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
     // <summary>
     ///This is a NativeStub class for BlogConfig
     ///</summary>
@@ -206,252 +206,252 @@ namespace Gardetec.DataLayer.Models
         }
 
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Blacklists")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.Blacklist> Blacklists
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.Blacklist> Blacklists
         {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Blacklists@0")]
             get
             {
                 global::System.Type[] ___params = new global::System.Type[0] ;
                 object[] ___param_values = new object[0] ;
-                return (global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.Blacklist>)(m_privateObject.Invoke("get_Blacklists", ___params, ___param_values ));
+                return (global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.Blacklist>)(m_privateObject.Invoke("get_Blacklists", ___params, ___param_values ));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Blacklists@1")]
             set
             {
                 global::System.Type[] ___params = new global::System.Type[1] ;
                 object[] ___param_values = new object[1] ;
-                ___params[0] = typeof(global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.Blacklist>);
+                ___params[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.Blacklist>);
                 ___param_values[0] = value;
                 m_privateObject.Invoke("set_Blacklists", ___params, ___param_values );
             }
         }
 
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"BlogEntries")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogEntry> BlogEntries
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogEntry> BlogEntries
         {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_BlogEntries@0")]
             get
             {
                 global::System.Type[] ___params = new global::System.Type[0] ;
                 object[] ___param_values = new object[0] ;
-                return (global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogEntry>)(m_privateObject.Invoke("get_BlogEntries", ___params, ___param_values ));
+                return (global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogEntry>)(m_privateObject.Invoke("get_BlogEntries", ___params, ___param_values ));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_BlogEntries@1")]
             set
             {
                 global::System.Type[] ___params = new global::System.Type[1] ;
                 object[] ___param_values = new object[1] ;
-                ___params[0] = typeof(global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogEntry>);
+                ___params[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogEntry>);
                 ___param_values[0] = value;
                 m_privateObject.Invoke("set_BlogEntries", ___params, ___param_values );
             }
         }
 
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"BlogEntryViewCounts")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogEntryViewCount> BlogEntryViewCounts
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogEntryViewCount> BlogEntryViewCounts
         {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_BlogEntryViewCounts@0")]
             get
             {
                 global::System.Type[] ___params = new global::System.Type[0] ;
                 object[] ___param_values = new object[0] ;
-                return (global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogEntryViewCount>)(m_privateObject.Invoke("get_BlogEntryViewCounts", ___params, ___param_values ));
+                return (global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogEntryViewCount>)(m_privateObject.Invoke("get_BlogEntryViewCounts", ___params, ___param_values ));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_BlogEntryViewCounts@1")]
             set
             {
                 global::System.Type[] ___params = new global::System.Type[1] ;
                 object[] ___param_values = new object[1] ;
-                ___params[0] = typeof(global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogEntryViewCount>);
+                ___params[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogEntryViewCount>);
                 ___param_values[0] = value;
                 m_privateObject.Invoke("set_BlogEntryViewCounts", ___params, ___param_values );
             }
         }
 
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"BlogFeedbacks")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogFeedback> BlogFeedbacks
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogFeedback> BlogFeedbacks
         {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_BlogFeedbacks@0")]
             get
             {
                 global::System.Type[] ___params = new global::System.Type[0] ;
                 object[] ___param_values = new object[0] ;
-                return (global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogFeedback>)(m_privateObject.Invoke("get_BlogFeedbacks", ___params, ___param_values ));
+                return (global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogFeedback>)(m_privateObject.Invoke("get_BlogFeedbacks", ___params, ___param_values ));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_BlogFeedbacks@1")]
             set
             {
                 global::System.Type[] ___params = new global::System.Type[1] ;
                 object[] ___param_values = new object[1] ;
-                ___params[0] = typeof(global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogFeedback>);
+                ___params[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogFeedback>);
                 ___param_values[0] = value;
                 m_privateObject.Invoke("set_BlogFeedbacks", ___params, ___param_values );
             }
         }
 
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"BlogFeedbackAuthors")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogFeedbackAuthor> BlogFeedbackAuthors
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogFeedbackAuthor> BlogFeedbackAuthors
         {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_BlogFeedbackAuthors@0")]
             get
             {
                 global::System.Type[] ___params = new global::System.Type[0] ;
                 object[] ___param_values = new object[0] ;
-                return (global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogFeedbackAuthor>)(m_privateObject.Invoke("get_BlogFeedbackAuthors", ___params, ___param_values ));
+                return (global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogFeedbackAuthor>)(m_privateObject.Invoke("get_BlogFeedbackAuthors", ___params, ___param_values ));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_BlogFeedbackAuthors@1")]
             set
             {
                 global::System.Type[] ___params = new global::System.Type[1] ;
                 object[] ___param_values = new object[1] ;
-                ___params[0] = typeof(global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogFeedbackAuthor>);
+                ___params[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogFeedbackAuthor>);
                 ___param_values[0] = value;
                 m_privateObject.Invoke("set_BlogFeedbackAuthors", ___params, ___param_values );
             }
         }
 
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"BlogLogs")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogLog> BlogLogs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogLog> BlogLogs
         {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_BlogLogs@0")]
             get
             {
                 global::System.Type[] ___params = new global::System.Type[0] ;
                 object[] ___param_values = new object[0] ;
-                return (global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogLog>)(m_privateObject.Invoke("get_BlogLogs", ___params, ___param_values ));
+                return (global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogLog>)(m_privateObject.Invoke("get_BlogLogs", ___params, ___param_values ));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_BlogLogs@1")]
             set
             {
                 global::System.Type[] ___params = new global::System.Type[1] ;
                 object[] ___param_values = new object[1] ;
-                ___params[0] = typeof(global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogLog>);
+                ___params[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogLog>);
                 ___param_values[0] = value;
                 m_privateObject.Invoke("set_BlogLogs", ___params, ___param_values );
             }
         }
 
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"BlogMedias")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogMedia> BlogMedias
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogMedia> BlogMedias
         {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_BlogMedias@0")]
             get
             {
                 global::System.Type[] ___params = new global::System.Type[0] ;
                 object[] ___param_values = new object[0] ;
-                return (global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogMedia>)(m_privateObject.Invoke("get_BlogMedias", ___params, ___param_values ));
+                return (global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogMedia>)(m_privateObject.Invoke("get_BlogMedias", ___params, ___param_values ));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_BlogMedias@1")]
             set
             {
                 global::System.Type[] ___params = new global::System.Type[1] ;
                 object[] ___param_values = new object[1] ;
-                ___params[0] = typeof(global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogMedia>);
+                ___params[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogMedia>);
                 ___param_values[0] = value;
                 m_privateObject.Invoke("set_BlogMedias", ___params, ___param_values );
             }
         }
 
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"BlogMenuItems")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogMenuItem> BlogMenuItems
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogMenuItem> BlogMenuItems
         {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_BlogMenuItems@0")]
             get
             {
                 global::System.Type[] ___params = new global::System.Type[0] ;
                 object[] ___param_values = new object[0] ;
-                return (global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogMenuItem>)(m_privateObject.Invoke("get_BlogMenuItems", ___params, ___param_values ));
+                return (global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogMenuItem>)(m_privateObject.Invoke("get_BlogMenuItems", ___params, ___param_values ));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_BlogMenuItems@1")]
             set
             {
                 global::System.Type[] ___params = new global::System.Type[1] ;
                 object[] ___param_values = new object[1] ;
-                ___params[0] = typeof(global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogMenuItem>);
+                ___params[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogMenuItem>);
                 ___param_values[0] = value;
                 m_privateObject.Invoke("set_BlogMenuItems", ___params, ___param_values );
             }
         }
 
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"BlogPages")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogPage> BlogPages
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogPage> BlogPages
         {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_BlogPages@0")]
             get
             {
                 global::System.Type[] ___params = new global::System.Type[0] ;
                 object[] ___param_values = new object[0] ;
-                return (global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogPage>)(m_privateObject.Invoke("get_BlogPages", ___params, ___param_values ));
+                return (global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogPage>)(m_privateObject.Invoke("get_BlogPages", ___params, ___param_values ));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_BlogPages@1")]
             set
             {
                 global::System.Type[] ___params = new global::System.Type[1] ;
                 object[] ___param_values = new object[1] ;
-                ___params[0] = typeof(global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogPage>);
+                ___params[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogPage>);
                 ___param_values[0] = value;
                 m_privateObject.Invoke("set_BlogPages", ___params, ___param_values );
             }
         }
 
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"BlogRoles")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogRole> BlogRoles
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogRole> BlogRoles
         {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_BlogRoles@0")]
             get
             {
                 global::System.Type[] ___params = new global::System.Type[0] ;
                 object[] ___param_values = new object[0] ;
-                return (global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogRole>)(m_privateObject.Invoke("get_BlogRoles", ___params, ___param_values ));
+                return (global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogRole>)(m_privateObject.Invoke("get_BlogRoles", ___params, ___param_values ));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_BlogRoles@1")]
             set
             {
                 global::System.Type[] ___params = new global::System.Type[1] ;
                 object[] ___param_values = new object[1] ;
-                ___params[0] = typeof(global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogRole>);
+                ___params[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogRole>);
                 ___param_values[0] = value;
                 m_privateObject.Invoke("set_BlogRoles", ___params, ___param_values );
             }
         }
 
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"BlogUsers")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogUser> BlogUsers
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogUser> BlogUsers
         {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_BlogUsers@0")]
             get
             {
                 global::System.Type[] ___params = new global::System.Type[0] ;
                 object[] ___param_values = new object[0] ;
-                return (global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogUser>)(m_privateObject.Invoke("get_BlogUsers", ___params, ___param_values ));
+                return (global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogUser>)(m_privateObject.Invoke("get_BlogUsers", ___params, ___param_values ));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_BlogUsers@1")]
             set
             {
                 global::System.Type[] ___params = new global::System.Type[1] ;
                 object[] ___param_values = new object[1] ;
-                ___params[0] = typeof(global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogUser>);
+                ___params[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogUser>);
                 ___param_values[0] = value;
                 m_privateObject.Invoke("set_BlogUsers", ___params, ___param_values );
             }
         }
 
                 [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"BlogCategories")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogCategory> BlogCategories
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogCategory> BlogCategories
         {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_BlogCategories@0")]
             get
             {
                 global::System.Type[] ___params = new global::System.Type[0] ;
                 object[] ___param_values = new object[0] ;
-                return (global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogCategory>)(m_privateObject.Invoke("get_BlogCategories", ___params, ___param_values ));
+                return (global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogCategory>)(m_privateObject.Invoke("get_BlogCategories", ___params, ___param_values ));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_BlogCategories@1")]
             set
             {
                 global::System.Type[] ___params = new global::System.Type[1] ;
                 object[] ___param_values = new object[1] ;
-                ___params[0] = typeof(global::System.Data.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogCategory>);
+                ___params[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Gardetec.DataLayer.Models.BlogCategory>);
                 ___param_values[0] = value;
                 m_privateObject.Invoke("set_BlogCategories", ___params, ___param_values );
             }

@@ -1,6 +1,6 @@
 namespace Gardetec.DataLayer.Models {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Xml.Serialization;
@@ -214,36 +214,36 @@ namespace Gardetec.DataLayer.Models {
         }
 
         [ShadowingAttribute(@"BlogConfigReference")]
-        public System.Data.Objects.DataClasses.EntityReference<BlogConfig> BlogConfigReference {
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig> BlogConfigReference {
             [ShadowingAttribute(@"get_BlogConfigReference@0")]
             get {
                 Type[] parameterTypes = new Type[0];
                 object[] args = new object[0];
-                return ((System.Data.Objects.DataClasses.EntityReference<BlogConfig>)(m_privateObject.Invoke("get_BlogConfigReference", parameterTypes, args)));
+                return ((System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig>)(m_privateObject.Invoke("get_BlogConfigReference", parameterTypes, args)));
             }
             [ShadowingAttribute(@"set_BlogConfigReference@1")]
             set {
                 Type[] parameterTypes = new Type[1];
                 object[] args = new object[1];
-                parameterTypes[0] = typeof(System.Data.Objects.DataClasses.EntityReference<BlogConfig>);
+                parameterTypes[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig>);
                 args[0] = value;
                 m_privateObject.Invoke("set_BlogConfigReference", parameterTypes, args);
             }
         }
 
         [ShadowingAttribute(@"BlogFeedbacks")]
-        public System.Data.Objects.DataClasses.EntityCollection<BlogFeedback> BlogFeedbacks {
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<BlogFeedback> BlogFeedbacks {
             [ShadowingAttribute(@"get_BlogFeedbacks@0")]
             get {
                 Type[] parameterTypes = new Type[0];
                 object[] args = new object[0];
-                return ((System.Data.Objects.DataClasses.EntityCollection<BlogFeedback>)(m_privateObject.Invoke("get_BlogFeedbacks", parameterTypes, args)));
+                return ((System.Data.Entity.Core.Objects.DataClasses.EntityCollection<BlogFeedback>)(m_privateObject.Invoke("get_BlogFeedbacks", parameterTypes, args)));
             }
             [ShadowingAttribute(@"set_BlogFeedbacks@1")]
             set {
                 Type[] parameterTypes = new Type[1];
                 object[] args = new object[1];
-                parameterTypes[0] = typeof(System.Data.Objects.DataClasses.EntityCollection<BlogFeedback>);
+                parameterTypes[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityCollection<BlogFeedback>);
                 args[0] = value;
                 m_privateObject.Invoke("set_BlogFeedbacks", parameterTypes, args);
             }

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 namespace Gardetec.DataLayer.Models
@@ -357,21 +357,21 @@ namespace Gardetec.DataLayer.Models
         /// Provides access to [BlogConfigReference]() in the context of a PrivateObject.
         /// </summary>
         [ShadowingAttribute("BlogConfigReference")]
-        public System.Data.Objects.DataClasses.EntityReference<BlogConfig> BlogConfigReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig> BlogConfigReference
         {
             [ShadowingAttribute("get_BlogConfigReference@0")]
             get
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return ((System.Data.Objects.DataClasses.EntityReference<BlogConfig>)(m_privateObject.Invoke("get_BlogConfigReference", types, args)));
+                return ((System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig>)(m_privateObject.Invoke("get_BlogConfigReference", types, args)));
             }
             [ShadowingAttribute("set_BlogConfigReference@1")]
             set
             {
                 Type[] types = new Type[1];
                 object[] args = new object[1];
-                types[0] = typeof(System.Data.Objects.DataClasses.EntityReference<BlogConfig>);
+                types[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig>);
                 args[0] = value;
                 m_privateObject.Invoke("set_BlogConfigReference", types, args);
             }
