@@ -48,7 +48,9 @@ CREATE TABLE [BlogCategory] (
     [IsActive] bit,
     [Title] nvarchar NOT NULL,
     [CreateDate] datetime NOT NULL,
-    [CreatedById] int NOT NULL REFERENCES [BlogUser]([BlogUserId])
+    [CreatedById] int NOT NULL REFERENCES [BlogUser]([BlogUserId]),
+    [LastUpdateDate] datetime NOT NULL,
+    [LastUpdatedById] int NOT NULL
 );
 CREATE TABLE [BlogEntryCategory] (
     [BlogEntryCategoryId] INTEGER PRIMARY KEY,
@@ -87,7 +89,8 @@ CREATE TABLE [BlogFeedback] (
     [Title] nvarchar NOT NULL,
     [UserAgent] nvarchar,
     [CreateDate] datetime NOT NULL,
-    [LastUpdateDate] datetime NOT NULL
+    [LastUpdateDate] datetime NOT NULL,
+    [InReplyToFeedbackId] bigint
 );
 CREATE TABLE [BlogLog] (
     [BlogLogId] INTEGER PRIMARY KEY,

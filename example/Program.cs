@@ -28,7 +28,7 @@ using (var db = new GardetecBlogDBV3Entities())
     var config = BlogConfig.CreateBlogConfig(0, "<BlogConfig />", "blog.example", now, now, 0);
     var author = BlogUser.CreateBlogUser(0, 0, true, "editor", "editor@blog.example", "secret", now, now);
     author.BlogConfig = config;
-    var category = BlogCategory.CreateBlogCategory(0, 0, "News", now, 0);
+    var category = BlogCategory.CreateBlogCategory(0, 0, "News", now, 0, now, 0);
     category.BlogConfig = config;
     category.BlogUser = author;
     for (int i = 1; i <= 2; i++)

@@ -520,13 +520,17 @@ namespace Gardetec.DataLayer.Models {
         /// <param name="title">Initial value of the Title property.</param>
         /// <param name="createDate">Initial value of the CreateDate property.</param>
         /// <param name="createdById">Initial value of the CreatedById property.</param>
-        public static BlogCategory CreateBlogCategory(global::System.Int32 blogCategoryId, global::System.Int32 blogConfigId, global::System.String title, global::System.DateTime createDate, global::System.Int32 createdById) {
+        /// <param name="lastUpdateDate">Initial value of the LastUpdateDate property.</param>
+        /// <param name="lastUpdatedById">Initial value of the LastUpdatedById property.</param>
+        public static BlogCategory CreateBlogCategory(global::System.Int32 blogCategoryId, global::System.Int32 blogConfigId, global::System.String title, global::System.DateTime createDate, global::System.Int32 createdById, global::System.DateTime lastUpdateDate, global::System.Int32 lastUpdatedById) {
             BlogCategory blogCategory = new BlogCategory();
             blogCategory.BlogCategoryId = blogCategoryId;
             blogCategory.BlogConfigId = blogConfigId;
             blogCategory.Title = title;
             blogCategory.CreateDate = createDate;
             blogCategory.CreatedById = createdById;
+            blogCategory.LastUpdateDate = lastUpdateDate;
+            blogCategory.LastUpdatedById = lastUpdatedById;
             return blogCategory;
         }
 
@@ -681,6 +685,48 @@ namespace Gardetec.DataLayer.Models {
         private global::System.Int32 _CreatedById;
         partial void OnCreatedByIdChanging(global::System.Int32 value);
         partial void OnCreatedByIdChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.DateTime LastUpdateDate {
+            get {
+                return this._LastUpdateDate;
+            }
+            set {
+                this.OnLastUpdateDateChanging(value);
+                this.ReportPropertyChanging("LastUpdateDate");
+                this._LastUpdateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("LastUpdateDate");
+                this.OnLastUpdateDateChanged();
+            }
+        }
+        private global::System.DateTime _LastUpdateDate;
+        partial void OnLastUpdateDateChanging(global::System.DateTime value);
+        partial void OnLastUpdateDateChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 LastUpdatedById {
+            get {
+                return this._LastUpdatedById;
+            }
+            set {
+                this.OnLastUpdatedByIdChanging(value);
+                this.ReportPropertyChanging("LastUpdatedById");
+                this._LastUpdatedById = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("LastUpdatedById");
+                this.OnLastUpdatedByIdChanged();
+            }
+        }
+        private global::System.Int32 _LastUpdatedById;
+        partial void OnLastUpdatedByIdChanging(global::System.Int32 value);
+        partial void OnLastUpdatedByIdChanged();
 
         #endregion
         #region Navigation Properties

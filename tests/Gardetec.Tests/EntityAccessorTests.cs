@@ -28,12 +28,29 @@ namespace Gardetec.Tests
         }
 
         [Fact]
+        public void BlogCategory()
+        {
+            var target = BlogCategory_Accessor.CreateBlogCategory(1, 2, "News", Date, 3, Date.AddDays(1), 4);
+            Assert.Equal(new object[] { 1, 2, "News", Date, 3, Date.AddDays(1), 4 },
+                new object[] { target.BlogCategoryId, target.BlogConfigId, target.Title, target.CreateDate, target.CreatedById, target.LastUpdateDate, target.LastUpdatedById });
+            CheckBothWays(target, BlogCategory_Accessor.AttachShadow, p => new BlogCategory_Accessor(p));
+        }
+
+        [Fact]
+        public void BlogConfig()
+        {
+            var target = BlogConfig_Accessor.CreateBlogConfig(1, "<BlogConfig />", "blog.example", Date, Date, 2);
+            Assert.Equal(new object[] { 1, "<BlogConfig />", "blog.example", 2 }, new object[] { target.BlogConfigId, target.ConfigXml, target.Host, target.LastUpdatedById });
+            CheckBothWays(target, BlogConfig_Accessor.AttachShadow, p => new BlogConfig_Accessor(p), "ConfigXml");
+        }
+
+        [Fact]
         public void BlogEntry()
         {
             var target = BlogEntry_Accessor.CreateBlogEntry(1L, 2, 3, "entry", 4, 1, Date, "text", "title", Date, Date);
             Assert.Equal(new object[] { 1L, 2, 3, "entry", 4, 1, "text", "title" },
                 new object[] { target.BlogEntryId, target.BlogAuthorId, target.BlogConfigId, target.EntryName, target.FeedbackCount, target.PostType, target.Text, target.Title });
-            CheckBothWays(target, BlogEntry_Accessor.AttachShadow, p => new BlogEntry_Accessor(p), "IsMostRecentEntry");
+            CheckBothWays(target, BlogEntry_Accessor.AttachShadow, p => new BlogEntry_Accessor(p));
         }
 
         [Fact]
@@ -58,7 +75,7 @@ namespace Gardetec.Tests
             var target = BlogFeedback_Accessor.CreateBlogFeedback(1L, 2, 3L, "body", 4, true, true, 5, "title", Date, Date);
             Assert.Equal(new object[] { 1L, 2, 3L, "body", 4, true, true, 5, "title" },
                 new object[] { target.BlogFeedbackId, target.BlogConfigId, target.BlogFeedbackAuthorId, target.Body, target.FeedbackType, target.IsBlogAuthor, target.NotifyAuthorOnFeedback, target.Status, target.Title });
-            CheckBothWays(target, BlogFeedback_Accessor.AttachShadow, p => new BlogFeedback_Accessor(p), "InReplyToFeedbackId", "_InReplyToFeedbackId");
+            CheckBothWays(target, BlogFeedback_Accessor.AttachShadow, p => new BlogFeedback_Accessor(p));
         }
 
         [Fact]

@@ -71,7 +71,7 @@ namespace Gardetec.Tests
                 var user = BlogUser.CreateBlogUser(0, 0, true, "owner", "o@context-accessor.example", "pw", Now, Now);
                 var role = BlogRole.CreateBlogRole(0, 0, "Owner", Now);
                 var entry = BlogEntry.CreateBlogEntry(0, 0, 0, "e", 0, 1, Now, "t", "T", Now, Now);
-                var category = BlogCategory.CreateBlogCategory(0, 0, "C", Now, 0);
+                var category = BlogCategory.CreateBlogCategory(0, 0, "C", Now, 0, Now, 0);
                 var author = BlogFeedbackAuthor.CreateBlogFeedbackAuthor(0, 0, "reader", "r@x", 1, Now, Now);
                 var feedback = BlogFeedback.CreateBlogFeedback(0, 0, 0, "body", 1, false, true, 1, "re", Now, Now);
                 var userRole = BlogUserRole.CreateBlogUserRole(0, 0, 0, Now);

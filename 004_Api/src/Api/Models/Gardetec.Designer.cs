@@ -835,6 +835,30 @@ namespace Gardetec.DataLayer.Models
         private global::System.DateTime _LastUpdateDate;
         partial void OnLastUpdateDateChanging(global::System.DateTime value);
         partial void OnLastUpdateDateChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int64> InReplyToFeedbackId
+        {
+            get
+            {
+                return _InReplyToFeedbackId;
+            }
+            set
+            {
+                OnInReplyToFeedbackIdChanging(value);
+                ReportPropertyChanging("InReplyToFeedbackId");
+                _InReplyToFeedbackId = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("InReplyToFeedbackId");
+                OnInReplyToFeedbackIdChanged();
+            }
+        }
+        private Nullable<global::System.Int64> _InReplyToFeedbackId;
+        partial void OnInReplyToFeedbackIdChanging(Nullable<global::System.Int64> value);
+        partial void OnInReplyToFeedbackIdChanged();
 
         #endregion
         #region Navigation Properties
