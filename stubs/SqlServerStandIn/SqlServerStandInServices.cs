@@ -45,7 +45,7 @@ namespace SqlServerStandIn
                 sql = Regex.Replace(sql, @"(VALUES \([^)]*\))\s*SELECT ", "$1;\nSELECT ");
                 sql = sql.Replace("@@ROWCOUNT > 0", "changes() > 0").Replace("scope_identity()", "last_insert_rowid()");
             }
-            sql = Regex.Replace(sql, @"(?<![\w'])N'", "'");
+            sql = Regex.Replace(sql, @"(?<!\w)N?'(?:[^']|'')*'", literal => literal.Value.TrimStart('N'));
             sql = sql.Replace("COUNT_BIG(", "COUNT(");
             return MoveTopToLimit(sql);
         }

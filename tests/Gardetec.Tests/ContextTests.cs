@@ -26,7 +26,7 @@ namespace Gardetec.Tests
             using (var db = new GardetecBlogDBV3Entities())
             {
                 var blog = BlogDatabase.NewBlog("context.example");
-                var author = BlogUser.CreateBlogUser(0, 0, false, "writer", "writer@context.example", "pw", Now, Now);
+                var author = BlogUser.CreateBlogUser(0, 0, false, "writer N", "writer@context.example", "pw", Now, Now);
                 author.BlogConfig = blog;
                 NewEntry(blog, author, "second", 2);
                 NewEntry(blog, author, "first", 1);
@@ -50,7 +50,8 @@ namespace Gardetec.Tests
                 Assert.Equal(2, blog.BlogEntries.Count);
                 Assert.Equal("spam@context.example", blog.Blacklists.Single().EmailAddress);
                 BlogEntry first = blog.BlogEntries.Single(e => e.EntryName == "first");
-                Assert.Equal("writer", first.BlogUser.Username);
+                Assert.Equal("writer N", first.BlogUser.Username);
+                Assert.Same(first.BlogUser, db.BlogUsers.Single(u => u.Username == "writer N"));
                 Assert.Equal(Now.AddDays(1), first.PublishDate);
 
                 first.Title = "Edited";
