@@ -50,7 +50,6 @@ namespace Gardetec.Tests
                 Assert.Equal(2, blog.BlogEntries.Count);
                 Assert.Equal("spam@context.example", blog.Blacklists.Single().EmailAddress);
                 BlogEntry first = blog.BlogEntries.Single(e => e.EntryName == "first");
-                Assert.Equal("writer N", first.BlogUser.Username);
                 Assert.Same(first.BlogUser, db.BlogUsers.Single(u => u.Username == "writer N"));
                 Assert.Equal(Now.AddDays(1), first.PublishDate);
 
