@@ -17,13 +17,13 @@ namespace Gardetec.DataLayer.Models
             m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("Gardetec.DataLayer, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", @"Gardetec.DataLayer.Models.BlogConfig");
         }
 
-        public BlogConfig_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a)
+        public BlogConfig_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject)
             :
-            base(a)
+            base(privateObject)
         {
         }
 
-        public new static global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType
+        public static global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType
         {
             get
             {
@@ -34,9 +34,9 @@ namespace Gardetec.DataLayer.Models
         /// <summary>
         ///Factory for creating a BlogConfig_Accessor
         ///</summary>
-        public static BlogConfig_Accessor AttachShadow(object a)
+        public static BlogConfig_Accessor AttachShadow(object target)
         {
-            return new BlogConfig_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new BlogConfig_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
 
                 

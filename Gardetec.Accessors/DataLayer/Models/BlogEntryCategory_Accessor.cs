@@ -15,8 +15,8 @@ namespace Gardetec.DataLayer.Models
             m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("Gardetec.DataLayer, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Gardetec.DataLayer.Models.BlogEntryCategory");
         }
         
-        public BlogEntryCategory_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a)  : 
-                base(a)
+        public BlogEntryCategory_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject)  : 
+                base(privateObject)
         {
         }
         
@@ -28,25 +28,25 @@ namespace Gardetec.DataLayer.Models
             }
         }
 
-        public static BlogEntryCategory_Accessor AttachShadow(object a)
+        public static BlogEntryCategory_Accessor AttachShadow(object target)
         {
-            return new BlogEntryCategory_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new BlogEntryCategory_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CreateBlogEntryCategory@4")]
         public static global::Gardetec.DataLayer.Models.BlogEntryCategory CreateBlogEntryCategory(long blogEntryCategoryId, long blogEntryId, int blogCategoryId, global::System.DateTime createDate)
         {
-            global::System.Type[] a = new global::System.Type[4];
-            object[] b = new object[4];
-            a[0] = typeof(long);
-            a[1] = typeof(long);
-            a[2] = typeof(int);
-            a[3] = typeof(global::System.DateTime);
-            b[0] = (object)blogEntryCategoryId;
-            b[1] = (object)blogEntryId;
-            b[2] = (object)blogCategoryId;
-            b[3] = (object)createDate;
-            return ((global::Gardetec.DataLayer.Models.BlogEntryCategory)(m_privateType.InvokeStatic("CreateBlogEntryCategory", a, b)));
+            global::System.Type[] types = new global::System.Type[4];
+            object[] args = new object[4];
+            types[0] = typeof(long);
+            types[1] = typeof(long);
+            types[2] = typeof(int);
+            types[3] = typeof(global::System.DateTime);
+            args[0] = blogEntryCategoryId;
+            args[1] = blogEntryId;
+            args[2] = blogCategoryId;
+            args[3] = createDate;
+            return ((global::Gardetec.DataLayer.Models.BlogEntryCategory)(m_privateType.InvokeStatic("CreateBlogEntryCategory", types, args)));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("BlogEntryCategoryId")]
@@ -55,18 +55,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogEntryCategoryId@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((long)(this.m_privateObject.Invoke("get_BlogEntryCategoryId", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((long)(this.m_privateObject.Invoke("get_BlogEntryCategoryId", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogEntryCategoryId@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(long);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_BlogEntryCategoryId", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(long);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_BlogEntryCategoryId", types, args);
             }
         }
         
@@ -76,18 +76,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogEntryId@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((long)(this.m_privateObject.Invoke("get_BlogEntryId", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((long)(this.m_privateObject.Invoke("get_BlogEntryId", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogEntryId@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(long);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_BlogEntryId", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(long);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_BlogEntryId", types, args);
             }
         }
         
@@ -97,18 +97,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogCategoryId@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((int)(this.m_privateObject.Invoke("get_BlogCategoryId", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((int)(this.m_privateObject.Invoke("get_BlogCategoryId", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogCategoryId@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_BlogCategoryId", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_BlogCategoryId", types, args);
             }
         }
         
@@ -118,18 +118,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CreateDate@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((global::System.DateTime)(this.m_privateObject.Invoke("get_CreateDate", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((global::System.DateTime)(this.m_privateObject.Invoke("get_CreateDate", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_CreateDate@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.DateTime);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_CreateDate", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.DateTime);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_CreateDate", types, args);
             }
         }
         
@@ -139,18 +139,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogEntry@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((global::Gardetec.DataLayer.Models.BlogEntry)(this.m_privateObject.Invoke("get_BlogEntry", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((global::Gardetec.DataLayer.Models.BlogEntry)(this.m_privateObject.Invoke("get_BlogEntry", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogEntry@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::Gardetec.DataLayer.Models.BlogEntry);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_BlogEntry", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::Gardetec.DataLayer.Models.BlogEntry);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_BlogEntry", types, args);
             }
         }
         
@@ -160,18 +160,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogEntryReference@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>)(this.m_privateObject.Invoke("get_BlogEntryReference", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>)(this.m_privateObject.Invoke("get_BlogEntryReference", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogEntryReference@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_BlogEntryReference", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_BlogEntryReference", types, args);
             }
         }
         
@@ -181,18 +181,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogCategory@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((global::Gardetec.DataLayer.Models.BlogCategory)(this.m_privateObject.Invoke("get_BlogCategory", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((global::Gardetec.DataLayer.Models.BlogCategory)(this.m_privateObject.Invoke("get_BlogCategory", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogCategory@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::Gardetec.DataLayer.Models.BlogCategory);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_BlogCategory", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::Gardetec.DataLayer.Models.BlogCategory);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_BlogCategory", types, args);
             }
         }
         
@@ -202,18 +202,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogCategoryReference@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogCategory>)(this.m_privateObject.Invoke("get_BlogCategoryReference", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogCategory>)(this.m_privateObject.Invoke("get_BlogCategoryReference", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogCategoryReference@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogCategory>);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_BlogCategoryReference", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogCategory>);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_BlogCategoryReference", types, args);
             }
         }
 
@@ -226,7 +226,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                this.m_privateObject.SetField("_BlogEntryCategoryId", (object)value);
+                this.m_privateObject.SetField("_BlogEntryCategoryId", value);
             }
         }
         
@@ -239,7 +239,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                this.m_privateObject.SetField("_BlogEntryId", (object)value);
+                this.m_privateObject.SetField("_BlogEntryId", value);
             }
         }
         
@@ -252,7 +252,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                this.m_privateObject.SetField("_BlogCategoryId", (object)value);
+                this.m_privateObject.SetField("_BlogCategoryId", value);
             }
         }
         
@@ -265,7 +265,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                this.m_privateObject.SetField("_CreateDate", (object)value);
+                this.m_privateObject.SetField("_CreateDate", value);
             }
         }
     }

@@ -15,8 +15,8 @@ namespace Gardetec.DataLayer.Models
             m_privateType = new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("Gardetec.DataLayer, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Gardetec.DataLayer.Models.BlogEntryViewCount");
         }
         
-        public BlogEntryViewCount_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a)  : 
-                base(a)
+        public BlogEntryViewCount_Accessor(global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject)  : 
+                base(privateObject)
         {
         }
         
@@ -28,27 +28,27 @@ namespace Gardetec.DataLayer.Models
             }
         }
 
-        public static BlogEntryViewCount_Accessor AttachShadow(object a)
+        public static BlogEntryViewCount_Accessor AttachShadow(object target)
         {
-            return new BlogEntryViewCount_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new BlogEntryViewCount_Accessor(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CreateBlogEntryViewCount@5")]
         public static global::Gardetec.DataLayer.Models.BlogEntryViewCount CreateBlogEntryViewCount(long blogEntryViewCountId, int blogConfigId, long blogEntryId, int webCount, global::System.DateTime webLastUpdated)
         {
-            global::System.Type[] a = new global::System.Type[5];
-            object[] b = new object[5];
-            a[0] = typeof(long);
-            a[1] = typeof(int);
-            a[2] = typeof(long);
-            a[3] = typeof(int);
-            a[4] = typeof(global::System.DateTime);
-            b[0] = (object)blogEntryViewCountId;
-            b[1] = (object)blogConfigId;
-            b[2] = (object)blogEntryId;
-            b[3] = (object)webCount;
-            b[4] = (object)webLastUpdated;
-            return ((global::Gardetec.DataLayer.Models.BlogEntryViewCount)(m_privateType.InvokeStatic("CreateBlogEntryViewCount", a, b)));
+            global::System.Type[] types = new global::System.Type[5];
+            object[] args = new object[5];
+            types[0] = typeof(long);
+            types[1] = typeof(int);
+            types[2] = typeof(long);
+            types[3] = typeof(int);
+            types[4] = typeof(global::System.DateTime);
+            args[0] = blogEntryViewCountId;
+            args[1] = blogConfigId;
+            args[2] = blogEntryId;
+            args[3] = webCount;
+            args[4] = webLastUpdated;
+            return ((global::Gardetec.DataLayer.Models.BlogEntryViewCount)(m_privateType.InvokeStatic("CreateBlogEntryViewCount", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("BlogEntryViewCountId")]
@@ -57,18 +57,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogEntryViewCountId@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((long)(this.m_privateObject.Invoke("get_BlogEntryViewCountId", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((long)(this.m_privateObject.Invoke("get_BlogEntryViewCountId", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogEntryViewCountId@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(long);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_BlogEntryViewCountId", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(long);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_BlogEntryViewCountId", types, args);
             }
         }
         
@@ -78,18 +78,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogConfigId@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((int)(this.m_privateObject.Invoke("get_BlogConfigId", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((int)(this.m_privateObject.Invoke("get_BlogConfigId", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogConfigId@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_BlogConfigId", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_BlogConfigId", types, args);
             }
         }
         
@@ -99,18 +99,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogEntryId@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((long)(this.m_privateObject.Invoke("get_BlogEntryId", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((long)(this.m_privateObject.Invoke("get_BlogEntryId", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogEntryId@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(long);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_BlogEntryId", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(long);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_BlogEntryId", types, args);
             }
         }
         
@@ -120,18 +120,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_WebCount@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((int)(this.m_privateObject.Invoke("get_WebCount", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((int)(this.m_privateObject.Invoke("get_WebCount", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_WebCount@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_WebCount", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_WebCount", types, args);
             }
         }
         
@@ -141,18 +141,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_WebLastUpdated@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((global::System.DateTime)(this.m_privateObject.Invoke("get_WebLastUpdated", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((global::System.DateTime)(this.m_privateObject.Invoke("get_WebLastUpdated", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_WebLastUpdated@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.DateTime);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_WebLastUpdated", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.DateTime);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_WebLastUpdated", types, args);
             }
         }
         
@@ -162,18 +162,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogConfig@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((global::Gardetec.DataLayer.Models.BlogConfig)(this.m_privateObject.Invoke("get_BlogConfig", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((global::Gardetec.DataLayer.Models.BlogConfig)(this.m_privateObject.Invoke("get_BlogConfig", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogConfig@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::Gardetec.DataLayer.Models.BlogConfig);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_BlogConfig", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::Gardetec.DataLayer.Models.BlogConfig);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_BlogConfig", types, args);
             }
         }
         
@@ -183,18 +183,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogConfigReference@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogConfig>)(this.m_privateObject.Invoke("get_BlogConfigReference", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogConfig>)(this.m_privateObject.Invoke("get_BlogConfigReference", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogConfigReference@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogConfig>);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_BlogConfigReference", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogConfig>);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_BlogConfigReference", types, args);
             }
         }
 
@@ -204,18 +204,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogEntry@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((global::Gardetec.DataLayer.Models.BlogEntry)(this.m_privateObject.Invoke("get_BlogEntry", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((global::Gardetec.DataLayer.Models.BlogEntry)(this.m_privateObject.Invoke("get_BlogEntry", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogEntry@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::Gardetec.DataLayer.Models.BlogEntry);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_BlogEntry", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::Gardetec.DataLayer.Models.BlogEntry);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_BlogEntry", types, args);
             }
         }
         
@@ -225,18 +225,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogEntryReference@0")]
             get
             {
-                global::System.Type[] a = new global::System.Type[0];
-                object[] b = new object[0];
-                return ((global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>)(this.m_privateObject.Invoke("get_BlogEntryReference", a, b)));
+                global::System.Type[] types = new global::System.Type[0];
+                object[] args = new object[0];
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>)(this.m_privateObject.Invoke("get_BlogEntryReference", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogEntryReference@1")]
             set
             {
-                global::System.Type[] a = new global::System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>);
-                b[0] = (object)value;
-                this.m_privateObject.Invoke("set_BlogEntryReference", a, b);
+                global::System.Type[] types = new global::System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Gardetec.DataLayer.Models.BlogEntry>);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_BlogEntryReference", types, args);
             }
         }
 
@@ -249,7 +249,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                this.m_privateObject.SetField("_BlogEntryViewCountId", (object)value);
+                this.m_privateObject.SetField("_BlogEntryViewCountId", value);
             }
         }
         
@@ -262,7 +262,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                this.m_privateObject.SetField("_BlogConfigId", (object)value);
+                this.m_privateObject.SetField("_BlogConfigId", value);
             }
         }
         
@@ -275,7 +275,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                this.m_privateObject.SetField("_BlogEntryId", (object)value);
+                this.m_privateObject.SetField("_BlogEntryId", value);
             }
         }
         
@@ -288,7 +288,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                this.m_privateObject.SetField("_WebCount", (object)value);
+                this.m_privateObject.SetField("_WebCount", value);
             }
         }
         
@@ -301,7 +301,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                this.m_privateObject.SetField("_WebLastUpdated", (object)value);
+                this.m_privateObject.SetField("_WebLastUpdated", value);
             }
         }
     }

@@ -15,8 +15,8 @@ namespace Gardetec.DataLayer.Models {
             m_privateType = new PrivateType("Gardetec.DataLayer, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Gardetec.DataLayer.Models.BlogEntry");
         }
         
-        public BlogEntry_Accessor(PrivateObject a) : 
-                base(a) {
+        public BlogEntry_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -25,54 +25,54 @@ namespace Gardetec.DataLayer.Models {
             }
         }
         
-        public static BlogEntry_Accessor AttachShadow(object a) {
-            return new BlogEntry_Accessor(new PrivateObject(a, m_privateType));
+        public static BlogEntry_Accessor AttachShadow(object target) {
+            return new BlogEntry_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [ShadowingAttribute("CreateBlogEntry@11")]
         public static BlogEntry CreateBlogEntry(long blogEntryId, int blogAuthorId, int blogConfigId, string entryName, int feedbackCount, int postType, System.DateTime publishDate, string text, string title, System.DateTime createDate, System.DateTime lastUpdateDate) {
-            Type[] a = new Type[11];
-            object[] b = new object[11];
-            a[0] = typeof(long);
-            a[1] = typeof(int);
-            a[2] = typeof(int);
-            a[3] = typeof(string);
-            a[4] = typeof(int);
-            a[5] = typeof(int);
-            a[6] = typeof(System.DateTime);
-            a[7] = typeof(string);
-            a[8] = typeof(string);
-            a[9] = typeof(System.DateTime);
-            a[10] = typeof(System.DateTime);
-            b[0] = blogEntryId;
-            b[1] = blogAuthorId;
-            b[2] = blogConfigId;
-            b[3] = entryName;
-            b[4] = feedbackCount;
-            b[5] = postType;
-            b[6] = publishDate;
-            b[7] = text;
-            b[8] = title;
-            b[9] = createDate;
-            b[10] = lastUpdateDate;
-            return ((BlogEntry)(m_privateType.InvokeStatic("CreateBlogEntry", a, b)));
+            Type[] types = new Type[11];
+            object[] args = new object[11];
+            types[0] = typeof(long);
+            types[1] = typeof(int);
+            types[2] = typeof(int);
+            types[3] = typeof(string);
+            types[4] = typeof(int);
+            types[5] = typeof(int);
+            types[6] = typeof(System.DateTime);
+            types[7] = typeof(string);
+            types[8] = typeof(string);
+            types[9] = typeof(System.DateTime);
+            types[10] = typeof(System.DateTime);
+            args[0] = blogEntryId;
+            args[1] = blogAuthorId;
+            args[2] = blogConfigId;
+            args[3] = entryName;
+            args[4] = feedbackCount;
+            args[5] = postType;
+            args[6] = publishDate;
+            args[7] = text;
+            args[8] = title;
+            args[9] = createDate;
+            args[10] = lastUpdateDate;
+            return ((BlogEntry)(m_privateType.InvokeStatic("CreateBlogEntry", types, args)));
         }
         
         [ShadowingAttribute("BlogEntryId")]
         public long BlogEntryId {
             [ShadowingAttribute("get_BlogEntryId@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((long)(m_privateObject.Invoke("get_BlogEntryId", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((long)(m_privateObject.Invoke("get_BlogEntryId", types, args)));
             }
             [ShadowingAttribute("set_BlogEntryId@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(long);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogEntryId", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(long);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogEntryId", types, args);
             }
         }
         
@@ -80,17 +80,17 @@ namespace Gardetec.DataLayer.Models {
         public int BlogAuthorId {
             [ShadowingAttribute("get_BlogAuthorId@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_BlogAuthorId", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((int)(m_privateObject.Invoke("get_BlogAuthorId", types, args)));
             }
             [ShadowingAttribute("set_BlogAuthorId@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogAuthorId", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogAuthorId", types, args);
             }
         }
         
@@ -98,17 +98,17 @@ namespace Gardetec.DataLayer.Models {
         public int BlogConfigId {
             [ShadowingAttribute("get_BlogConfigId@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_BlogConfigId", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((int)(m_privateObject.Invoke("get_BlogConfigId", types, args)));
             }
             [ShadowingAttribute("set_BlogConfigId@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogConfigId", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogConfigId", types, args);
             }
         }
         
@@ -116,17 +116,17 @@ namespace Gardetec.DataLayer.Models {
         public string EntryName {
             [ShadowingAttribute("get_EntryName@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_EntryName", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((string)(m_privateObject.Invoke("get_EntryName", types, args)));
             }
             [ShadowingAttribute("set_EntryName@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_EntryName", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                m_privateObject.Invoke("set_EntryName", types, args);
             }
         }
         
@@ -134,17 +134,17 @@ namespace Gardetec.DataLayer.Models {
         public int FeedbackCount {
             [ShadowingAttribute("get_FeedbackCount@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_FeedbackCount", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((int)(m_privateObject.Invoke("get_FeedbackCount", types, args)));
             }
             [ShadowingAttribute("set_FeedbackCount@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_FeedbackCount", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
+                m_privateObject.Invoke("set_FeedbackCount", types, args);
             }
         }
 
@@ -152,17 +152,17 @@ namespace Gardetec.DataLayer.Models {
         public string Keywords {
             [ShadowingAttribute("get_Keywords@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Keywords", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Keywords", types, args)));
             }
             [ShadowingAttribute("set_Keywords@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Keywords", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                m_privateObject.Invoke("set_Keywords", types, args);
             }
         }
         
@@ -170,17 +170,17 @@ namespace Gardetec.DataLayer.Models {
         public int PostType {
             [ShadowingAttribute("get_PostType@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_PostType", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((int)(m_privateObject.Invoke("get_PostType", types, args)));
             }
             [ShadowingAttribute("set_PostType@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_PostType", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
+                m_privateObject.Invoke("set_PostType", types, args);
             }
         }
         
@@ -188,17 +188,17 @@ namespace Gardetec.DataLayer.Models {
         public System.DateTime PublishDate {
             [ShadowingAttribute("get_PublishDate@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((System.DateTime)(m_privateObject.Invoke("get_PublishDate", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((System.DateTime)(m_privateObject.Invoke("get_PublishDate", types, args)));
             }
             [ShadowingAttribute("set_PublishDate@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.DateTime);
-                b[0] = value;
-                m_privateObject.Invoke("set_PublishDate", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(System.DateTime);
+                args[0] = value;
+                m_privateObject.Invoke("set_PublishDate", types, args);
             }
         }
         
@@ -206,17 +206,17 @@ namespace Gardetec.DataLayer.Models {
         public string Short {
             [ShadowingAttribute("get_Short@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Short", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Short", types, args)));
             }
             [ShadowingAttribute("set_Short@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Short", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                m_privateObject.Invoke("set_Short", types, args);
             }
         }
         
@@ -224,17 +224,17 @@ namespace Gardetec.DataLayer.Models {
         public string Text {
             [ShadowingAttribute("get_Text@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Text", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Text", types, args)));
             }
             [ShadowingAttribute("set_Text@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Text", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                m_privateObject.Invoke("set_Text", types, args);
             }
         }
         
@@ -242,17 +242,17 @@ namespace Gardetec.DataLayer.Models {
         public string Title {
             [ShadowingAttribute("get_Title@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Title", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Title", types, args)));
             }
             [ShadowingAttribute("set_Title@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Title", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                m_privateObject.Invoke("set_Title", types, args);
             }
         }
         
@@ -260,17 +260,17 @@ namespace Gardetec.DataLayer.Models {
         public System.DateTime CreateDate {
             [ShadowingAttribute("get_CreateDate@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((System.DateTime)(m_privateObject.Invoke("get_CreateDate", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((System.DateTime)(m_privateObject.Invoke("get_CreateDate", types, args)));
             }
             [ShadowingAttribute("set_CreateDate@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.DateTime);
-                b[0] = value;
-                m_privateObject.Invoke("set_CreateDate", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(System.DateTime);
+                args[0] = value;
+                m_privateObject.Invoke("set_CreateDate", types, args);
             }
         }
         
@@ -278,17 +278,17 @@ namespace Gardetec.DataLayer.Models {
         public System.DateTime LastUpdateDate {
             [ShadowingAttribute("get_LastUpdateDate@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((System.DateTime)(m_privateObject.Invoke("get_LastUpdateDate", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((System.DateTime)(m_privateObject.Invoke("get_LastUpdateDate", types, args)));
             }
             [ShadowingAttribute("set_LastUpdateDate@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.DateTime);
-                b[0] = value;
-                m_privateObject.Invoke("set_LastUpdateDate", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(System.DateTime);
+                args[0] = value;
+                m_privateObject.Invoke("set_LastUpdateDate", types, args);
             }
         }
         
@@ -296,17 +296,17 @@ namespace Gardetec.DataLayer.Models {
         public BlogConfig BlogConfig {
             [ShadowingAttribute("get_BlogConfig@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((BlogConfig)(m_privateObject.Invoke("get_BlogConfig", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((BlogConfig)(m_privateObject.Invoke("get_BlogConfig", types, args)));
             }
             [ShadowingAttribute("set_BlogConfig@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(BlogConfig);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogConfig", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(BlogConfig);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogConfig", types, args);
             }
         }
         
@@ -314,17 +314,17 @@ namespace Gardetec.DataLayer.Models {
         public EntityReference<BlogConfig> BlogConfigReference {
             [ShadowingAttribute("get_BlogConfigReference@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((EntityReference<BlogConfig>)(m_privateObject.Invoke("get_BlogConfigReference", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((EntityReference<BlogConfig>)(m_privateObject.Invoke("get_BlogConfigReference", types, args)));
             }
             [ShadowingAttribute("set_BlogConfigReference@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(EntityReference<BlogConfig>);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogConfigReference", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(EntityReference<BlogConfig>);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogConfigReference", types, args);
             }
         }
         
@@ -332,17 +332,17 @@ namespace Gardetec.DataLayer.Models {
         public BlogUser BlogUser {
             [ShadowingAttribute("get_BlogUser@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((BlogUser)(m_privateObject.Invoke("get_BlogUser", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((BlogUser)(m_privateObject.Invoke("get_BlogUser", types, args)));
             }
             [ShadowingAttribute("set_BlogUser@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(BlogUser);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogUser", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(BlogUser);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogUser", types, args);
             }
         }
         
@@ -350,17 +350,17 @@ namespace Gardetec.DataLayer.Models {
         public EntityReference<BlogUser> BlogUserReference {
             [ShadowingAttribute("get_BlogUserReference@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((EntityReference<BlogUser>)(m_privateObject.Invoke("get_BlogUserReference", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((EntityReference<BlogUser>)(m_privateObject.Invoke("get_BlogUserReference", types, args)));
             }
             [ShadowingAttribute("set_BlogUserReference@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(EntityReference<BlogUser>);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogUserReference", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(EntityReference<BlogUser>);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogUserReference", types, args);
             }
         }
         
@@ -368,17 +368,17 @@ namespace Gardetec.DataLayer.Models {
         public EntityCollection<BlogEntryCategory> BlogEntryCategories {
             [ShadowingAttribute("get_BlogEntryCategories@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((EntityCollection<BlogEntryCategory>)(m_privateObject.Invoke("get_BlogEntryCategories", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((EntityCollection<BlogEntryCategory>)(m_privateObject.Invoke("get_BlogEntryCategories", types, args)));
             }
             [ShadowingAttribute("set_BlogEntryCategories@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(EntityCollection<BlogEntryCategory>);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogEntryCategories", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(EntityCollection<BlogEntryCategory>);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogEntryCategories", types, args);
             }
         }
         
@@ -386,17 +386,17 @@ namespace Gardetec.DataLayer.Models {
         public EntityCollection<BlogEntryViewCount> BlogEntryViewCounts {
             [ShadowingAttribute("get_BlogEntryViewCounts@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((EntityCollection<BlogEntryViewCount>)(m_privateObject.Invoke("get_BlogEntryViewCounts", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((EntityCollection<BlogEntryViewCount>)(m_privateObject.Invoke("get_BlogEntryViewCounts", types, args)));
             }
             [ShadowingAttribute("set_BlogEntryViewCounts@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(EntityCollection<BlogEntryViewCount>);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogEntryViewCounts", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(EntityCollection<BlogEntryViewCount>);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogEntryViewCounts", types, args);
             }
         }
         
@@ -404,17 +404,17 @@ namespace Gardetec.DataLayer.Models {
         public EntityCollection<BlogFeedback> BlogFeedbacks {
             [ShadowingAttribute("get_BlogFeedbacks@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((EntityCollection<BlogFeedback>)(m_privateObject.Invoke("get_BlogFeedbacks", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((EntityCollection<BlogFeedback>)(m_privateObject.Invoke("get_BlogFeedbacks", types, args)));
             }
             [ShadowingAttribute("set_BlogFeedbacks@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(EntityCollection<BlogFeedback>);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogFeedbacks", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(EntityCollection<BlogFeedback>);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogFeedbacks", types, args);
             }
         }
         
@@ -422,9 +422,9 @@ namespace Gardetec.DataLayer.Models {
         public int PageViews {
             [ShadowingAttribute("get_PageViews@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_PageViews", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((int)(m_privateObject.Invoke("get_PageViews", types, args)));
             }
         }
         
@@ -432,9 +432,9 @@ namespace Gardetec.DataLayer.Models {
         public string PostTypeText {
             [ShadowingAttribute("get_PostTypeText@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_PostTypeText", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((string)(m_privateObject.Invoke("get_PostTypeText", types, args)));
             }
         }
         
@@ -442,17 +442,17 @@ namespace Gardetec.DataLayer.Models {
         public bool IsMostRecentEntry {
             [ShadowingAttribute("get_IsMostRecentEntry@0")]
             get {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_IsMostRecentEntry", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((bool)(m_privateObject.Invoke("get_IsMostRecentEntry", types, args)));
             }
             [ShadowingAttribute("set_IsMostRecentEntry@1")]
             set {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = value;
-                m_privateObject.Invoke("set_IsMostRecentEntry", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(bool);
+                args[0] = value;
+                m_privateObject.Invoke("set_IsMostRecentEntry", types, args);
             }
         }
         

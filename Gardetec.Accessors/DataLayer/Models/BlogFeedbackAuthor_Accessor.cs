@@ -41,13 +41,13 @@ namespace Gardetec.DataLayer.Models {
             parameterTypes[4] = typeof(int);
             parameterTypes[5] = typeof(System.DateTime);
             parameterTypes[6] = typeof(System.DateTime);
-            args[0] = ((object)(blogFeedbackAuthorId));
-            args[1] = ((object)(blogConfigId));
-            args[2] = ((object)(name));
-            args[3] = ((object)(email));
-            args[4] = ((object)(feedbackTotal));
-            args[5] = ((object)(createDate));
-            args[6] = ((object)(lastUpdateDate));
+            args[0] = blogFeedbackAuthorId;
+            args[1] = blogConfigId;
+            args[2] = name;
+            args[3] = email;
+            args[4] = feedbackTotal;
+            args[5] = createDate;
+            args[6] = lastUpdateDate;
             return ((BlogFeedbackAuthor)(m_privateType.InvokeStatic("CreateBlogFeedbackAuthor", parameterTypes, args)));
         }
 
@@ -64,7 +64,7 @@ namespace Gardetec.DataLayer.Models {
                 Type[] parameterTypes = new Type[1];
                 object[] args = new object[1];
                 parameterTypes[0] = typeof(long);
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_BlogFeedbackAuthorId", parameterTypes, args);
             }
         }
@@ -82,7 +82,7 @@ namespace Gardetec.DataLayer.Models {
                 Type[] parameterTypes = new Type[1];
                 object[] args = new object[1];
                 parameterTypes[0] = typeof(int);
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_BlogConfigId", parameterTypes, args);
             }
         }
@@ -154,7 +154,7 @@ namespace Gardetec.DataLayer.Models {
                 Type[] parameterTypes = new Type[1];
                 object[] args = new object[1];
                 parameterTypes[0] = typeof(int);
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_FeedbackTotal", parameterTypes, args);
             }
         }
@@ -172,7 +172,7 @@ namespace Gardetec.DataLayer.Models {
                 Type[] parameterTypes = new Type[1];
                 object[] args = new object[1];
                 parameterTypes[0] = typeof(System.DateTime);
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_CreateDate", parameterTypes, args);
             }
         }
@@ -190,7 +190,7 @@ namespace Gardetec.DataLayer.Models {
                 Type[] parameterTypes = new Type[1];
                 object[] args = new object[1];
                 parameterTypes[0] = typeof(System.DateTime);
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_LastUpdateDate", parameterTypes, args);
             }
         }
@@ -255,7 +255,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((long)(m_privateObject.GetField("_BlogFeedbackAuthorId")));
             }
             set {
-                m_privateObject.SetField("_BlogFeedbackAuthorId", ((object)(value)));
+                m_privateObject.SetField("_BlogFeedbackAuthorId", value);
             }
         }
 
@@ -265,7 +265,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((int)(m_privateObject.GetField("_BlogConfigId")));
             }
             set {
-                m_privateObject.SetField("_BlogConfigId", ((object)(value)));
+                m_privateObject.SetField("_BlogConfigId", value);
             }
         }
 
@@ -275,7 +275,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((string)(m_privateObject.GetField("_Name")));
             }
             set {
-                m_privateObject.SetField("_Name", ((object)(value)));
+                m_privateObject.SetField("_Name", value);
             }
         }
 
@@ -285,7 +285,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((string)(m_privateObject.GetField("_Email")));
             }
             set {
-                m_privateObject.SetField("_Email", ((object)(value)));
+                m_privateObject.SetField("_Email", value);
             }
         }
 
@@ -295,7 +295,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((string)(m_privateObject.GetField("_Url")));
             }
             set {
-                m_privateObject.SetField("_Url", ((object)(value)));
+                m_privateObject.SetField("_Url", value);
             }
         }
 
@@ -305,7 +305,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((int)(m_privateObject.GetField("_FeedbackTotal")));
             }
             set {
-                m_privateObject.SetField("_FeedbackTotal", ((object)(value)));
+                m_privateObject.SetField("_FeedbackTotal", value);
             }
         }
 
@@ -315,7 +315,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((System.DateTime)(m_privateObject.GetField("_CreateDate")));
             }
             set {
-                m_privateObject.SetField("_CreateDate", ((object)(value)));
+                m_privateObject.SetField("_CreateDate", value);
             }
         }
 
@@ -325,7 +325,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((System.DateTime)(m_privateObject.GetField("_LastUpdateDate")));
             }
             set {
-                m_privateObject.SetField("_LastUpdateDate", ((object)(value)));
+                m_privateObject.SetField("_LastUpdateDate", value);
             }
         }
     }

@@ -10,8 +10,8 @@ namespace Gardetec.DataLayer.Models
             m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("Gardetec.DataLayer, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Gardetec.DataLayer.Models.BlogFeedback");
         }
         
-        public BlogFeedback_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject a) : 
-                base(a)
+        public BlogFeedback_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
         
@@ -23,39 +23,39 @@ namespace Gardetec.DataLayer.Models
             }
         }
         
-        public static BlogFeedback_Accessor AttachShadow(object a)
+        public static BlogFeedback_Accessor AttachShadow(object target)
         {
-            return new BlogFeedback_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
+            return new BlogFeedback_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(target, m_privateType));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("CreateBlogFeedback@11")]
         public static BlogFeedback CreateBlogFeedback(long blogFeedbackId, int blogConfigId, long blogFeedbackAuthorId, string body, int feedbackType, bool isBlogAuthor, bool notifyAuthorOnFeedback, int status, string title, System.DateTime createDate, System.DateTime lastUpdateDate)
         {
-            System.Type[] a = new System.Type[11];
-            object[] b = new object[11];
-            a[0] = typeof(long);
-            a[1] = typeof(int);
-            a[2] = typeof(long);
-            a[3] = typeof(string);
-            a[4] = typeof(int);
-            a[5] = typeof(bool);
-            a[6] = typeof(bool);
-            a[7] = typeof(int);
-            a[8] = typeof(string);
-            a[9] = typeof(System.DateTime);
-            a[10] = typeof(System.DateTime);
-            b[0] = ((object)(blogFeedbackId));
-            b[1] = ((object)(blogConfigId));
-            b[2] = ((object)(blogFeedbackAuthorId));
-            b[3] = body;
-            b[4] = ((object)(feedbackType));
-            b[5] = ((object)(isBlogAuthor));
-            b[6] = ((object)(notifyAuthorOnFeedback));
-            b[7] = ((object)(status));
-            b[8] = title;
-            b[9] = ((object)(createDate));
-            b[10] = ((object)(lastUpdateDate));
-            return ((BlogFeedback)(m_privateType.InvokeStatic("CreateBlogFeedback", a, b)));
+            System.Type[] types = new System.Type[11];
+            object[] args = new object[11];
+            types[0] = typeof(long);
+            types[1] = typeof(int);
+            types[2] = typeof(long);
+            types[3] = typeof(string);
+            types[4] = typeof(int);
+            types[5] = typeof(bool);
+            types[6] = typeof(bool);
+            types[7] = typeof(int);
+            types[8] = typeof(string);
+            types[9] = typeof(System.DateTime);
+            types[10] = typeof(System.DateTime);
+            args[0] = blogFeedbackId;
+            args[1] = blogConfigId;
+            args[2] = blogFeedbackAuthorId;
+            args[3] = body;
+            args[4] = feedbackType;
+            args[5] = isBlogAuthor;
+            args[6] = notifyAuthorOnFeedback;
+            args[7] = status;
+            args[8] = title;
+            args[9] = createDate;
+            args[10] = lastUpdateDate;
+            return ((BlogFeedback)(m_privateType.InvokeStatic("CreateBlogFeedback", types, args)));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("BlogFeedbackId")]
@@ -64,18 +64,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogFeedbackId@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((long)(m_privateObject.Invoke("get_BlogFeedbackId", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((long)(m_privateObject.Invoke("get_BlogFeedbackId", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogFeedbackId@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(long);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_BlogFeedbackId", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(long);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogFeedbackId", types, args);
             }
         }
         
@@ -85,18 +85,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogConfigId@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_BlogConfigId", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((int)(m_privateObject.Invoke("get_BlogConfigId", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogConfigId@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_BlogConfigId", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogConfigId", types, args);
             }
         }
         
@@ -106,18 +106,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogEntryId@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((System.Nullable<long>)(m_privateObject.Invoke("get_BlogEntryId", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((System.Nullable<long>)(m_privateObject.Invoke("get_BlogEntryId", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogEntryId@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.Nullable<long>);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_BlogEntryId", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(System.Nullable<long>);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogEntryId", types, args);
             }
         }
         
@@ -127,18 +127,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogFeedbackAuthorId@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((long)(m_privateObject.Invoke("get_BlogFeedbackAuthorId", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((long)(m_privateObject.Invoke("get_BlogFeedbackAuthorId", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogFeedbackAuthorId@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(long);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_BlogFeedbackAuthorId", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(long);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogFeedbackAuthorId", types, args);
             }
         }
         
@@ -148,18 +148,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Body@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Body", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Body", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Body@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Body", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                m_privateObject.Invoke("set_Body", types, args);
             }
         }
         
@@ -169,18 +169,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_FeedbackType@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_FeedbackType", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((int)(m_privateObject.Invoke("get_FeedbackType", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_FeedbackType@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_FeedbackType", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
+                m_privateObject.Invoke("set_FeedbackType", types, args);
             }
         }
         
@@ -190,18 +190,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_IpAddress@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_IpAddress", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((string)(m_privateObject.Invoke("get_IpAddress", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_IpAddress@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_IpAddress", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                m_privateObject.Invoke("set_IpAddress", types, args);
             }
         }
         
@@ -211,18 +211,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_IsBlogAuthor@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_IsBlogAuthor", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((bool)(m_privateObject.Invoke("get_IsBlogAuthor", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_IsBlogAuthor@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_IsBlogAuthor", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(bool);
+                args[0] = value;
+                m_privateObject.Invoke("set_IsBlogAuthor", types, args);
             }
         }
         
@@ -232,18 +232,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_NotifyAuthorOnFeedback@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((bool)(m_privateObject.Invoke("get_NotifyAuthorOnFeedback", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((bool)(m_privateObject.Invoke("get_NotifyAuthorOnFeedback", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_NotifyAuthorOnFeedback@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_NotifyAuthorOnFeedback", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(bool);
+                args[0] = value;
+                m_privateObject.Invoke("set_NotifyAuthorOnFeedback", types, args);
             }
         }
         
@@ -253,18 +253,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Status@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_Status", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((int)(m_privateObject.Invoke("get_Status", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Status@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_Status", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
+                m_privateObject.Invoke("set_Status", types, args);
             }
         }
         
@@ -274,18 +274,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Title@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Title", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((string)(m_privateObject.Invoke("get_Title", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Title@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_Title", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                m_privateObject.Invoke("set_Title", types, args);
             }
         }
         
@@ -295,18 +295,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_UserAgent@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_UserAgent", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((string)(m_privateObject.Invoke("get_UserAgent", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_UserAgent@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_UserAgent", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                m_privateObject.Invoke("set_UserAgent", types, args);
             }
         }
         
@@ -316,18 +316,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_CreateDate@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((System.DateTime)(m_privateObject.Invoke("get_CreateDate", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((System.DateTime)(m_privateObject.Invoke("get_CreateDate", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_CreateDate@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.DateTime);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_CreateDate", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(System.DateTime);
+                args[0] = value;
+                m_privateObject.Invoke("set_CreateDate", types, args);
             }
         }
         
@@ -337,18 +337,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_LastUpdateDate@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((System.DateTime)(m_privateObject.Invoke("get_LastUpdateDate", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((System.DateTime)(m_privateObject.Invoke("get_LastUpdateDate", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_LastUpdateDate@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.DateTime);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_LastUpdateDate", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(System.DateTime);
+                args[0] = value;
+                m_privateObject.Invoke("set_LastUpdateDate", types, args);
             }
         }
         
@@ -358,18 +358,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_InReplyToFeedbackId@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((System.Nullable<long>)(m_privateObject.Invoke("get_InReplyToFeedbackId", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((System.Nullable<long>)(m_privateObject.Invoke("get_InReplyToFeedbackId", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_InReplyToFeedbackId@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.Nullable<long>);
-                b[0] = ((object)(value));
-                m_privateObject.Invoke("set_InReplyToFeedbackId", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(System.Nullable<long>);
+                args[0] = value;
+                m_privateObject.Invoke("set_InReplyToFeedbackId", types, args);
             }
         }
         
@@ -379,18 +379,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogConfig@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((BlogConfig)(m_privateObject.Invoke("get_BlogConfig", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((BlogConfig)(m_privateObject.Invoke("get_BlogConfig", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogConfig@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(BlogConfig);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogConfig", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(BlogConfig);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogConfig", types, args);
             }
         }
         
@@ -400,18 +400,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogConfigReference@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig>)(m_privateObject.Invoke("get_BlogConfigReference", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig>)(m_privateObject.Invoke("get_BlogConfigReference", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogConfigReference@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig>);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogConfigReference", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogConfig>);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogConfigReference", types, args);
             }
         }
         
@@ -421,18 +421,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogEntry@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((BlogEntry)(m_privateObject.Invoke("get_BlogEntry", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((BlogEntry)(m_privateObject.Invoke("get_BlogEntry", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogEntry@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(BlogEntry);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogEntry", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(BlogEntry);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogEntry", types, args);
             }
         }
         
@@ -442,18 +442,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogEntryReference@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogEntry>)(m_privateObject.Invoke("get_BlogEntryReference", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogEntry>)(m_privateObject.Invoke("get_BlogEntryReference", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogEntryReference@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogEntry>);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogEntryReference", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogEntry>);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogEntryReference", types, args);
             }
         }
         
@@ -463,18 +463,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogFeedbackAuthor@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((BlogFeedbackAuthor)(m_privateObject.Invoke("get_BlogFeedbackAuthor", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((BlogFeedbackAuthor)(m_privateObject.Invoke("get_BlogFeedbackAuthor", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogFeedbackAuthor@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(BlogFeedbackAuthor);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogFeedbackAuthor", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(BlogFeedbackAuthor);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogFeedbackAuthor", types, args);
             }
         }
         
@@ -484,18 +484,18 @@ namespace Gardetec.DataLayer.Models
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BlogFeedbackAuthorReference@0")]
             get
             {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogFeedbackAuthor>)(m_privateObject.Invoke("get_BlogFeedbackAuthorReference", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogFeedbackAuthor>)(m_privateObject.Invoke("get_BlogFeedbackAuthorReference", types, args)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_BlogFeedbackAuthorReference@1")]
             set
             {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogFeedbackAuthor>);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogFeedbackAuthorReference", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<BlogFeedbackAuthor>);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogFeedbackAuthorReference", types, args);
             }
         }
         
@@ -508,7 +508,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                m_privateObject.SetField("_BlogFeedbackId", ((object)(value)));
+                m_privateObject.SetField("_BlogFeedbackId", value);
             }
         }
         
@@ -521,7 +521,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                m_privateObject.SetField("_BlogConfigId", ((object)(value)));
+                m_privateObject.SetField("_BlogConfigId", value);
             }
         }
         
@@ -530,7 +530,7 @@ namespace Gardetec.DataLayer.Models
         {
             set
             {
-                m_privateObject.SetField("_BlogEntryId", ((object)(value)));
+                m_privateObject.SetField("_BlogEntryId", value);
             }
         }
 
@@ -543,7 +543,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                m_privateObject.SetField("_BlogFeedbackAuthorId", ((object)(value)));
+                m_privateObject.SetField("_BlogFeedbackAuthorId", value);
             }
         }
         
@@ -569,7 +569,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                m_privateObject.SetField("_FeedbackType", ((object)(value)));
+                m_privateObject.SetField("_FeedbackType", value);
             }
         }
         
@@ -595,7 +595,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                m_privateObject.SetField("_IsBlogAuthor", ((object)(value)));
+                m_privateObject.SetField("_IsBlogAuthor", value);
             }
         }
         
@@ -608,7 +608,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                m_privateObject.SetField("_NotifyAuthorOnFeedback", ((object)(value)));
+                m_privateObject.SetField("_NotifyAuthorOnFeedback", value);
             }
         }
         
@@ -621,7 +621,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                m_privateObject.SetField("_Status", ((object)(value)));
+                m_privateObject.SetField("_Status", value);
             }
         }
         
@@ -660,7 +660,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                m_privateObject.SetField("_CreateDate", ((object)(value)));
+                m_privateObject.SetField("_CreateDate", value);
             }
         }
         
@@ -673,7 +673,7 @@ namespace Gardetec.DataLayer.Models
             }
             set
             {
-                m_privateObject.SetField("_LastUpdateDate", ((object)(value)));
+                m_privateObject.SetField("_LastUpdateDate", value);
             }
         }
         
@@ -682,7 +682,7 @@ namespace Gardetec.DataLayer.Models
         {
             set
             {
-                m_privateObject.SetField("_InReplyToFeedbackId", ((object)(value)));
+                m_privateObject.SetField("_InReplyToFeedbackId", value);
             }
         }
     }

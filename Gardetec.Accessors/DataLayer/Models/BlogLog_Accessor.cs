@@ -39,11 +39,11 @@ namespace Gardetec.DataLayer.Models {
             parameterTypes[2] = typeof(System.DateTime);
             parameterTypes[3] = typeof(string);
             parameterTypes[4] = typeof(string);
-            args[0] = ((object)(blogLogId));
-            args[1] = ((object)(blogConfigId));
-            args[2] = ((object)(createDate));
-            args[3] = ((object)(eventLevel));
-            args[4] = ((object)(logger));
+            args[0] = blogLogId;
+            args[1] = blogConfigId;
+            args[2] = createDate;
+            args[3] = eventLevel;
+            args[4] = logger;
             return ((BlogLog)(m_privateType.InvokeStatic("CreateBlogLog", parameterTypes, args)));
         }
 
@@ -60,7 +60,7 @@ namespace Gardetec.DataLayer.Models {
                 Type[] parameterTypes = new Type[1];
                 object[] args = new object[1];
                 parameterTypes[0] = typeof(long);
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_BlogLogId", parameterTypes, args);
             }
         }
@@ -78,7 +78,7 @@ namespace Gardetec.DataLayer.Models {
                 Type[] parameterTypes = new Type[1];
                 object[] args = new object[1];
                 parameterTypes[0] = typeof(int);
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_BlogConfigId", parameterTypes, args);
             }
         }
@@ -96,7 +96,7 @@ namespace Gardetec.DataLayer.Models {
                 Type[] parameterTypes = new Type[1];
                 object[] args = new object[1];
                 parameterTypes[0] = typeof(System.DateTime);
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_CreateDate", parameterTypes, args);
             }
         }
@@ -240,7 +240,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((long)(m_privateObject.GetField("_BlogLogId")));
             }
             set {
-                m_privateObject.SetField("_BlogLogId", ((object)(value)));
+                m_privateObject.SetField("_BlogLogId", value);
             }
         }
 
@@ -250,7 +250,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((int)(m_privateObject.GetField("_BlogConfigId")));
             }
             set {
-                m_privateObject.SetField("_BlogConfigId", ((object)(value)));
+                m_privateObject.SetField("_BlogConfigId", value);
             }
         }
 
@@ -260,7 +260,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((System.DateTime)(m_privateObject.GetField("_CreateDate")));
             }
             set {
-                m_privateObject.SetField("_CreateDate", ((object)(value)));
+                m_privateObject.SetField("_CreateDate", value);
             }
         }
 
@@ -270,7 +270,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((string)(m_privateObject.GetField("_EventLevel")));
             }
             set {
-                m_privateObject.SetField("_EventLevel", ((object)(value)));
+                m_privateObject.SetField("_EventLevel", value);
             }
         }
 
@@ -280,7 +280,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((string)(m_privateObject.GetField("_Exception")));
             }
             set {
-                m_privateObject.SetField("_Exception", ((object)(value)));
+                m_privateObject.SetField("_Exception", value);
             }
         }
 
@@ -290,7 +290,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((string)(m_privateObject.GetField("_Logger")));
             }
             set {
-                m_privateObject.SetField("_Logger", ((object)(value)));
+                m_privateObject.SetField("_Logger", value);
             }
         }
 
@@ -300,7 +300,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((string)(m_privateObject.GetField("_Message")));
             }
             set {
-                m_privateObject.SetField("_Message", ((object)(value)));
+                m_privateObject.SetField("_Message", value);
             }
         }
 
@@ -310,7 +310,7 @@ namespace Gardetec.DataLayer.Models {
                 return ((string)(m_privateObject.GetField("_Url")));
             }
             set {
-                m_privateObject.SetField("_Url", ((object)(value)));
+                m_privateObject.SetField("_Url", value);
             }
         }
     }

@@ -16,8 +16,8 @@ namespace Gardetec.DataLayer.Models
             m_privateType = new PrivateType("Gardetec.DataLayer, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Gardetec.DataLayer.Models.BlogMarketingInfo");
         }
         
-        public BlogMarketingInfo_Accessor(PrivateObject a) : 
-                base(a)
+        public BlogMarketingInfo_Accessor(PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
         
@@ -29,9 +29,9 @@ namespace Gardetec.DataLayer.Models
             }
         }
         
-        public static BlogMarketingInfo_Accessor AttachShadow(object a)
+        public static BlogMarketingInfo_Accessor AttachShadow(object target)
         {
-            return new BlogMarketingInfo_Accessor(new PrivateObject(a, m_privateType));
+            return new BlogMarketingInfo_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [Shadowing("LoadFromXml@1")]

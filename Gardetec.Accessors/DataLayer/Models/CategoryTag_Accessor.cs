@@ -6,8 +6,8 @@ namespace Gardetec.DataLayer.Models {
     [Shadowing("Gardetec.DataLayer.Models.CategoryTag")]
     public class CategoryTag_Accessor : BaseShadow {
         
-        public CategoryTag_Accessor(PrivateObject a) : 
-                base(a) {
+        public CategoryTag_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         protected static PrivateType m_privateType;
         static CategoryTag_Accessor() {
@@ -18,24 +18,24 @@ namespace Gardetec.DataLayer.Models {
                 return m_privateType;
             }
         }
-        public static CategoryTag_Accessor AttachShadow(object a) {
-            return new CategoryTag_Accessor(new PrivateObject(a, m_privateType));
+        public static CategoryTag_Accessor AttachShadow(object target) {
+            return new CategoryTag_Accessor(new PrivateObject(target, m_privateType));
         }
         [Shadowing("BlogCategoryId")]
         public int BlogCategoryId {
             [Shadowing("get_BlogCategoryId@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_BlogCategoryId", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((int)(m_privateObject.Invoke("get_BlogCategoryId", types, args)));
             }
             [Shadowing("set_BlogCategoryId@1")]
             set {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_BlogCategoryId", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
+                m_privateObject.Invoke("set_BlogCategoryId", types, args);
             }
         }
 
@@ -43,17 +43,17 @@ namespace Gardetec.DataLayer.Models {
         public string CategoryTitle {
             [Shadowing("get_CategoryTitle@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((string)(m_privateObject.Invoke("get_CategoryTitle", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((string)(m_privateObject.Invoke("get_CategoryTitle", types, args)));
             }
             [Shadowing("set_CategoryTitle@1")]
             set {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                m_privateObject.Invoke("set_CategoryTitle", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                m_privateObject.Invoke("set_CategoryTitle", types, args);
             }
         }
 
@@ -61,17 +61,17 @@ namespace Gardetec.DataLayer.Models {
         public int CategoryUseCount {
             [Shadowing("get_CategoryUseCount@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_CategoryUseCount", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((int)(m_privateObject.Invoke("get_CategoryUseCount", types, args)));
             }
             [Shadowing("set_CategoryUseCount@1")]
             set {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_CategoryUseCount", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
+                m_privateObject.Invoke("set_CategoryUseCount", types, args);
             }
         }
 
@@ -79,17 +79,17 @@ namespace Gardetec.DataLayer.Models {
         public int TotalArticles {
             [Shadowing("get_TotalArticles@0")]
             get {
-                System.Type[] a = new System.Type[0];
-                object[] b = new object[0];
-                return ((int)(m_privateObject.Invoke("get_TotalArticles", a, b)));
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return ((int)(m_privateObject.Invoke("get_TotalArticles", types, args)));
             }
             [Shadowing("set_TotalArticles@1")]
             set {
-                System.Type[] a = new System.Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
-                m_privateObject.Invoke("set_TotalArticles", a, b);
+                System.Type[] types = new System.Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
+                m_privateObject.Invoke("set_TotalArticles", types, args);
             }
         }
     }

@@ -17,8 +17,8 @@ namespace Gardetec.DataLayer.Models
     {
         protected static PrivateType m_privateType = new PrivateType("Gardetec.DataLayer, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Gardetec.DataLayer.Models.GardetecBlogDBV3Entities");
 
-        public GardetecBlogDBV3Entities_Accessor(PrivateObject a) : 
-                base(a)
+        public GardetecBlogDBV3Entities_Accessor(PrivateObject privateObject) : 
+                base(privateObject)
         {
         }
 
@@ -30,10 +30,9 @@ namespace Gardetec.DataLayer.Models
             }
         }
 
-        public static GardetecBlogDBV3Entities_Accessor AttachShadow(object a)
+        public static GardetecBlogDBV3Entities_Accessor AttachShadow(object target)
         {
-            GardetecBlogDBV3Entities_Accessor accessor = new GardetecBlogDBV3Entities_Accessor(new PrivateObject(a, m_privateType));
-            return accessor;
+            return new GardetecBlogDBV3Entities_Accessor(new PrivateObject(target, m_privateType));
         }
 
         [ShadowingAttribute("Blacklists")]

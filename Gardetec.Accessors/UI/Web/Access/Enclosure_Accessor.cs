@@ -7,8 +7,8 @@ namespace Gardetec.UI.Web.Access {
         
         protected static PrivateType m_privateType = new PrivateType("Gardetec.UI.Web, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Gardetec.UI.Web.Access.Enclosure");
         
-        public Enclosure_Accessor(PrivateObject a) : 
-                base(a) {
+        public Enclosure_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public Enclosure_Accessor() : 
@@ -21,8 +21,8 @@ namespace Gardetec.UI.Web.Access {
             }
         }
         
-        public static Enclosure_Accessor AttachShadow(object a) {
-            return new Enclosure_Accessor(new PrivateObject(a, m_privateType));
+        public static Enclosure_Accessor AttachShadow(object target) {
+            return new Enclosure_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("length")]

@@ -8,8 +8,8 @@ namespace Gardetec.UI.Web.Access {
         
         protected static PrivateType m_privateType = new PrivateType("Gardetec.UI.Web, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Gardetec.UI.Web.Access.Post");
         
-        public Post_Accessor(PrivateObject a) : 
-                base(a) {
+        public Post_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public Post_Accessor() : 
@@ -22,8 +22,8 @@ namespace Gardetec.UI.Web.Access {
             }
         }
         
-        public static Post_Accessor AttachShadow(object a) {
-            return new Post_Accessor(new PrivateObject(a, m_privateType));
+        public static Post_Accessor AttachShadow(object target) {
+            return new Post_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("dateCreated")]
@@ -59,9 +59,7 @@ namespace Gardetec.UI.Web.Access {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("categories")]
         public string[] categories {
             get {
-                object tmp;
-                tmp = m_privateObject.GetField("categories");
-                return ((string[])(tmp));
+                return ((string[])(m_privateObject.GetField("categories")));
             }
             set {
                 m_privateObject.SetField("categories", value);

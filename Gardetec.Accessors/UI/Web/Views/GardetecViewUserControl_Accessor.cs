@@ -7,8 +7,8 @@ namespace Gardetec.UI.Web.Views {
         
         protected static PrivateType m_privateType = new PrivateType("Gardetec.UI.Web, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "Gardetec.UI.Web.Views.GardetecViewUserControl");
         
-        public GardetecViewUserControl_Accessor(PrivateObject a) : 
-                base(a) {
+        public GardetecViewUserControl_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -17,8 +17,8 @@ namespace Gardetec.UI.Web.Views {
             }
         }
         
-        public static GardetecViewUserControl_Accessor AttachShadow(object a) {
-            return new GardetecViewUserControl_Accessor(new PrivateObject(a, m_privateType));
+        public static GardetecViewUserControl_Accessor AttachShadow(object target) {
+            return new GardetecViewUserControl_Accessor(new PrivateObject(target, m_privateType));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GardetecForm")]

@@ -7,8 +7,8 @@ namespace Gardetec.UI.Web.Views {
         
         protected static PrivateType m_privateType = new PrivateType("Gardetec.UI.Web, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", BaseShadow.GetTargetType(typeof(GardetecViewUserControl_Accessor<>).MakeGenericType(typeof(T))).FullName);
         
-        public GardetecViewUserControl_Accessor(PrivateObject a) : 
-                base(a) {
+        public GardetecViewUserControl_Accessor(PrivateObject privateObject) : 
+                base(privateObject) {
         }
         
         public static PrivateType ShadowedType {
@@ -17,8 +17,8 @@ namespace Gardetec.UI.Web.Views {
             }
         }
         
-        public static GardetecViewUserControl_Accessor<T> AttachShadow(object a) {
-            return new GardetecViewUserControl_Accessor<T>(new PrivateObject(a, m_privateType));
+        public static GardetecViewUserControl_Accessor<T> AttachShadow(object target) {
+            return new GardetecViewUserControl_Accessor<T>(new PrivateObject(target, m_privateType));
         }
         
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GardetecForm")]
