@@ -63,15 +63,15 @@ namespace Gardetec.DataLayer.Models
         [Shadowing("CreateBlacklist@4")]
         public static Blacklist CreateBlacklist(int blacklistId, int blogConfigId, string emailAddress, System.DateTime createDate)
         {
-            System.Type[] param_blacklistId_CreateBlacklist_3 = { typeof(int), 
+            System.Type[] types = { typeof(int), 
                                                                       typeof(int), 
                                                                       typeof(string), 
                                                                       typeof(System.DateTime)};
-            object[] param_blacklistId_CreateBlacklist_4 = { blacklistId, 
+            object[] args = { blacklistId, 
                                                                        blogConfigId, 
                                                                        emailAddress, 
                                                                        createDate};
-            return (Blacklist)m_privateType.InvokeStatic("CreateBlacklist", param_blacklistId_CreateBlacklist_3, param_blacklistId_CreateBlacklist_4);
+            return (Blacklist)m_privateType.InvokeStatic("CreateBlacklist", types, args);
         }
 
         /// <summary>
@@ -84,16 +84,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_BlacklistId@0")]
             get
             {
-                System.Type[] param_BlacklistId_B1_0 = new System.Type[0];
-                object[] param_BlacklistId_B1_1 = new object[0];
-                return (int)m_privateObject.Invoke("get_BlacklistId", param_BlacklistId_B1_0, param_BlacklistId_B1_1);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (int)m_privateObject.Invoke("get_BlacklistId", types, args);
             }
             [Shadowing("set_BlacklistId@1")]
             set
             {
-                System.Type[] param_BlacklistId_B1_2 = new System.Type[1] { typeof(int)};
-                object[] param_BlacklistId_B1_3 = new object[1] { value};
-                m_privateObject.Invoke("set_BlacklistId", param_BlacklistId_B1_2, param_BlacklistId_B1_3);
+                System.Type[] types = new System.Type[1] { typeof(int)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_BlacklistId", types, args);
             }
         }
 
@@ -107,16 +107,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_BlogConfigId@0")]
             get
             {
-                System.Type[] param_BlogConfigId_B3_4 = new System.Type[0];
-                object[] param_BlogConfigId_B3_5 = new object[0];
-                return (int)m_privateObject.Invoke("get_BlogConfigId", param_BlogConfigId_B3_4, param_BlogConfigId_B3_5);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (int)m_privateObject.Invoke("get_BlogConfigId", types, args);
             }
             [Shadowing("set_BlogConfigId@1")]
             set
             {
-                System.Type[] param_BlogConfigId_B3_6 = new System.Type[1] { typeof(int)};
-                object[] param_BlogConfigId_B3_7 = new object[1] { value};
-                m_privateObject.Invoke("set_BlogConfigId", param_BlogConfigId_B3_6, param_BlogConfigId_B3_7);
+                System.Type[] types = new System.Type[1] { typeof(int)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_BlogConfigId", types, args);
             }
         }
 
@@ -130,16 +130,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_EmailAddress@0")]
             get
             {
-                System.Type[] param_EmailAddress_B4_8 = new System.Type[0];
-                object[] param_EmailAddress_B4_9 = new object[0];
-                return (string)m_privateObject.Invoke("get_EmailAddress", param_EmailAddress_B4_8, param_EmailAddress_B4_9);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (string)m_privateObject.Invoke("get_EmailAddress", types, args);
             }
             [Shadowing("set_EmailAddress@1")]
             set
             {
-                System.Type[] param_EmailAddress_B4_10 = new System.Type[1] { typeof(string)};
-                object[] param_EmailAddress_B4_11 = new object[1] { value};
-                m_privateObject.Invoke("set_EmailAddress", param_EmailAddress_B4_10, param_EmailAddress_B4_11);
+                System.Type[] types = new System.Type[1] { typeof(string)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_EmailAddress", types, args);
             }
         }
 
@@ -153,16 +153,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_CreateDate@0")]
             get
             {
-                System.Type[] param_CreateDate_B5_12 = new System.Type[0];
-                object[] param_CreateDate_B5_13 = new object[0];
-                return (System.DateTime)m_privateObject.Invoke("get_CreateDate", param_CreateDate_B5_12, param_CreateDate_B5_13);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (System.DateTime)m_privateObject.Invoke("get_CreateDate", types, args);
             }
             [Shadowing("set_CreateDate@1")]
             set
             {
-                System.Type[] param_CreateDate_B5_14 = new System.Type[1] { typeof(System.DateTime)};
-                object[] param_CreateDate_B5_15 = new object[1] { value};
-                m_privateObject.Invoke("set_CreateDate", param_CreateDate_B5_14, param_CreateDate_B5_15);
+                System.Type[] types = new System.Type[1] { typeof(System.DateTime)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_CreateDate", types, args);
             }
         }
 
@@ -176,16 +176,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_BlogConfig@0")]
             get
             {
-                System.Type[] param_BlogConfig_B7_16 = new System.Type[0];
-                object[] param_BlogConfig_B7_17 = new object[0];
-                return (Gardetec.DataLayer.Models.BlogConfig)m_privateObject.Invoke("get_BlogConfig", param_BlogConfig_B7_16, param_BlogConfig_B7_17);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (Gardetec.DataLayer.Models.BlogConfig)m_privateObject.Invoke("get_BlogConfig", types, args);
             }
             [Shadowing("set_BlogConfig@1")]
             set
             {
-                System.Type[] param_BlogConfig_B7_18 = new System.Type[1] { typeof(Gardetec.DataLayer.Models.BlogConfig)};
-                object[] param_BlogConfig_B7_19 = new object[1] { value};
-                m_privateObject.Invoke("set_BlogConfig", param_BlogConfig_B7_18, param_BlogConfig_B7_19);
+                System.Type[] types = new System.Type[1] { typeof(Gardetec.DataLayer.Models.BlogConfig)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_BlogConfig", types, args);
             }
         }
 
@@ -199,16 +199,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_BlogConfigReference@0")]
             get
             {
-                System.Type[] param_BlogConfigReference_B8_20 = new System.Type[0];
-                object[] param_BlogConfigReference_B8_21 = new object[0];
-                return (System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)m_privateObject.Invoke("get_BlogConfigReference", param_BlogConfigReference_B8_20, param_BlogConfigReference_B8_21);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)m_privateObject.Invoke("get_BlogConfigReference", types, args);
             }
             [Shadowing("set_BlogConfigReference@1")]
             set
             {
-                System.Type[] param_BlogConfigReference_B8_22 = new System.Type[1] { typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)};
-                object[] param_BlogConfigReference_B8_23 = new object[1] { value};
-                m_privateObject.Invoke("set_BlogConfigReference", param_BlogConfigReference_B8_22, param_BlogConfigReference_B8_23);
+                System.Type[] types = new System.Type[1] { typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_BlogConfigReference", types, args);
             }
         }
 
@@ -345,21 +345,21 @@ namespace Gardetec.DataLayer.Models
         [Shadowing("CreateBlogCategory@7")]
         public static BlogCategory CreateBlogCategory(int blogCategoryId, int blogConfigId, string title, System.DateTime createDate, int createdById, System.DateTime lastUpdateDate, int lastUpdatedById)
         {
-            System.Type[] param_blogCategoryId_CreateBlogCategory_1 = { typeof(int), 
+            System.Type[] types = { typeof(int), 
                                                                           typeof(int), 
                                                                           typeof(string), 
                                                                           typeof(System.DateTime), 
                                                                           typeof(int), 
                                                                           typeof(System.DateTime), 
                                                                           typeof(int)};
-            object[] param_blogCategoryId_CreateBlogCategory_2 = { blogCategoryId, 
+            object[] args = { blogCategoryId, 
                                                                            blogConfigId, 
                                                                            title, 
                                                                            createDate, 
                                                                            createdById, 
                                                                            lastUpdateDate, 
                                                                            lastUpdatedById};
-            return (BlogCategory)m_privateType.InvokeStatic("CreateBlogCategory", param_blogCategoryId_CreateBlogCategory_1, param_blogCategoryId_CreateBlogCategory_2);
+            return (BlogCategory)m_privateType.InvokeStatic("CreateBlogCategory", types, args);
         }
 
         /// <summary>
@@ -372,16 +372,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_BlogCategoryId@0")]
             get
             {
-                System.Type[] param_BlogCategoryId_B1_0 = new System.Type[0];
-                object[] param_BlogCategoryId_B1_1 = new object[0];
-                return (int)m_privateObject.Invoke("get_BlogCategoryId", param_BlogCategoryId_B1_0, param_BlogCategoryId_B1_1);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (int)m_privateObject.Invoke("get_BlogCategoryId", types, args);
             }
             [Shadowing("set_BlogCategoryId@1")]
             set
             {
-                System.Type[] param_BlogCategoryId_B1_2 = new System.Type[1] { typeof(int)};
-                object[] param_BlogCategoryId_B1_3 = new object[1] { value};
-                m_privateObject.Invoke("set_BlogCategoryId", param_BlogCategoryId_B1_2, param_BlogCategoryId_B1_3);
+                System.Type[] types = new System.Type[1] { typeof(int)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_BlogCategoryId", types, args);
             }
         }
 
@@ -395,16 +395,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_BlogConfigId@0")]
             get
             {
-                System.Type[] param_BlogConfigId_B3_4 = new System.Type[0];
-                object[] param_BlogConfigId_B3_5 = new object[0];
-                return (int)m_privateObject.Invoke("get_BlogConfigId", param_BlogConfigId_B3_4, param_BlogConfigId_B3_5);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (int)m_privateObject.Invoke("get_BlogConfigId", types, args);
             }
             [Shadowing("set_BlogConfigId@1")]
             set
             {
-                System.Type[] param_BlogConfigId_B3_6 = new System.Type[1] { typeof(int)};
-                object[] param_BlogConfigId_B3_7 = new object[1] { value};
-                m_privateObject.Invoke("set_BlogConfigId", param_BlogConfigId_B3_6, param_BlogConfigId_B3_7);
+                System.Type[] types = new System.Type[1] { typeof(int)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_BlogConfigId", types, args);
             }
         }
 
@@ -418,16 +418,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_Description@0")]
             get
             {
-                System.Type[] param_Description_B4_8 = new System.Type[0];
-                object[] param_Description_B4_9 = new object[0];
-                return (string)m_privateObject.Invoke("get_Description", param_Description_B4_8, param_Description_B4_9);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (string)m_privateObject.Invoke("get_Description", types, args);
             }
             [Shadowing("set_Description@1")]
             set
             {
-                System.Type[] param_Description_B4_10 = new System.Type[1] { typeof(string)};
-                object[] param_Description_B4_11 = new object[1] { value};
-                m_privateObject.Invoke("set_Description", param_Description_B4_10, param_Description_B4_11);
+                System.Type[] types = new System.Type[1] { typeof(string)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_Description", types, args);
             }
         }
 
@@ -441,16 +441,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_IsActive@0")]
             get
             {
-                System.Type[] param_IsActive_B5_12 = new System.Type[0];
-                object[] param_IsActive_B5_13 = new object[0];
-                return (Nullable<bool>)m_privateObject.Invoke("get_IsActive", param_IsActive_B5_12, param_IsActive_B5_13);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (Nullable<bool>)m_privateObject.Invoke("get_IsActive", types, args);
             }
             [Shadowing("set_IsActive@1")]
             set
             {
-                System.Type[] param_IsActive_B5_14 = new System.Type[1] { typeof(Nullable<bool>)};
-                object[] param_IsActive_B5_15 = new object[1] { value};
-                m_privateObject.Invoke("set_IsActive", param_IsActive_B5_14, param_IsActive_B5_15);
+                System.Type[] types = new System.Type[1] { typeof(Nullable<bool>)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_IsActive", types, args);
             }
         }
 
@@ -464,16 +464,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_Title@0")]
             get
             {
-                System.Type[] param_Title_B6_16 = new System.Type[0];
-                object[] param_Title_B6_17 = new object[0];
-                return (string)m_privateObject.Invoke("get_Title", param_Title_B6_16, param_Title_B6_17);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (string)m_privateObject.Invoke("get_Title", types, args);
             }
             [Shadowing("set_Title@1")]
             set
             {
-                System.Type[] param_Title_B6_18 = new System.Type[1] { typeof(string)};
-                object[] param_Title_B6_19 = new object[1] { value};
-                m_privateObject.Invoke("set_Title", param_Title_B6_18, param_Title_B6_19);
+                System.Type[] types = new System.Type[1] { typeof(string)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_Title", types, args);
             }
         }
 
@@ -487,16 +487,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_CreateDate@0")]
             get
             {
-                System.Type[] param_CreateDate_B7_20 = new System.Type[0];
-                object[] param_CreateDate_B7_21 = new object[0];
-                return (System.DateTime)m_privateObject.Invoke("get_CreateDate", param_CreateDate_B7_20, param_CreateDate_B7_21);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (System.DateTime)m_privateObject.Invoke("get_CreateDate", types, args);
             }
             [Shadowing("set_CreateDate@1")]
             set
             {
-                System.Type[] param_CreateDate_B7_22 = new System.Type[1] { typeof(System.DateTime)};
-                object[] param_CreateDate_B7_23 = new object[1] { value};
-                m_privateObject.Invoke("set_CreateDate", param_CreateDate_B7_22, param_CreateDate_B7_23);
+                System.Type[] types = new System.Type[1] { typeof(System.DateTime)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_CreateDate", types, args);
             }
         }
 
@@ -510,16 +510,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_CreatedById@0")]
             get
             {
-                System.Type[] param_CreatedById_B8_24 = new System.Type[0];
-                object[] param_CreatedById_B8_25 = new object[0];
-                return (int)m_privateObject.Invoke("get_CreatedById", param_CreatedById_B8_24, param_CreatedById_B8_25);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (int)m_privateObject.Invoke("get_CreatedById", types, args);
             }
             [Shadowing("set_CreatedById@1")]
             set
             {
-                System.Type[] param_CreatedById_B8_26 = new System.Type[1] { typeof(int)};
-                object[] param_CreatedById_B8_27 = new object[1] { value};
-                m_privateObject.Invoke("set_CreatedById", param_CreatedById_B8_26, param_CreatedById_B8_27);
+                System.Type[] types = new System.Type[1] { typeof(int)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_CreatedById", types, args);
             }
         }
 
@@ -533,16 +533,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_LastUpdateDate@0")]
             get
             {
-                System.Type[] param_LastUpdateDate_B9_28 = new System.Type[0];
-                object[] param_LastUpdateDate_B9_29 = new object[0];
-                return (System.DateTime)m_privateObject.Invoke("get_LastUpdateDate", param_LastUpdateDate_B9_28, param_LastUpdateDate_B9_29);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (System.DateTime)m_privateObject.Invoke("get_LastUpdateDate", types, args);
             }
             [Shadowing("set_LastUpdateDate@1")]
             set
             {
-                System.Type[] param_LastUpdateDate_B9_30 = new System.Type[1] { typeof(System.DateTime)};
-                object[] param_LastUpdateDate_B9_31 = new object[1] { value};
-                m_privateObject.Invoke("set_LastUpdateDate", param_LastUpdateDate_B9_30, param_LastUpdateDate_B9_31);
+                System.Type[] types = new System.Type[1] { typeof(System.DateTime)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_LastUpdateDate", types, args);
             }
         }
 
@@ -556,16 +556,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_LastUpdatedById@0")]
             get
             {
-                System.Type[] param_LastUpdatedById_B10_32 = new System.Type[0];
-                object[] param_LastUpdatedById_B10_33 = new object[0];
-                return (int)m_privateObject.Invoke("get_LastUpdatedById", param_LastUpdatedById_B10_32, param_LastUpdatedById_B10_33);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (int)m_privateObject.Invoke("get_LastUpdatedById", types, args);
             }
             [Shadowing("set_LastUpdatedById@1")]
             set
             {
-                System.Type[] param_LastUpdatedById_B10_34 = new System.Type[1] { typeof(int)};
-                object[] param_LastUpdatedById_B10_35 = new object[1] { value};
-                m_privateObject.Invoke("set_LastUpdatedById", param_LastUpdatedById_B10_34, param_LastUpdatedById_B10_35);
+                System.Type[] types = new System.Type[1] { typeof(int)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_LastUpdatedById", types, args);
             }
         }
 
@@ -579,16 +579,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_BlogConfig@0")]
             get
             {
-                System.Type[] param_BlogConfig_B11_36 = new System.Type[0];
-                object[] param_BlogConfig_B11_37 = new object[0];
-                return (Gardetec.DataLayer.Models.BlogConfig)m_privateObject.Invoke("get_BlogConfig", param_BlogConfig_B11_36, param_BlogConfig_B11_37);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (Gardetec.DataLayer.Models.BlogConfig)m_privateObject.Invoke("get_BlogConfig", types, args);
             }
             [Shadowing("set_BlogConfig@1")]
             set
             {
-                System.Type[] param_BlogConfig_B11_38 = new System.Type[1] { typeof(Gardetec.DataLayer.Models.BlogConfig)};
-                object[] param_BlogConfig_B11_39 = new object[1] { value};
-                m_privateObject.Invoke("set_BlogConfig", param_BlogConfig_B11_38, param_BlogConfig_B11_39);
+                System.Type[] types = new System.Type[1] { typeof(Gardetec.DataLayer.Models.BlogConfig)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_BlogConfig", types, args);
             }
         }
 
@@ -602,16 +602,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_BlogConfigReference@0")]
             get
             {
-                System.Type[] param_BlogConfigReference_B12_40 = new System.Type[0];
-                object[] param_BlogConfigReference_B12_41 = new object[0];
-                return (System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)m_privateObject.Invoke("get_BlogConfigReference", param_BlogConfigReference_B12_40, param_BlogConfigReference_B12_41);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)m_privateObject.Invoke("get_BlogConfigReference", types, args);
             }
             [Shadowing("set_BlogConfigReference@1")]
             set
             {
-                System.Type[] param_BlogConfigReference_B12_42 = new System.Type[1] { typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)};
-                object[] param_BlogConfigReference_B12_43 = new object[1] { value};
-                m_privateObject.Invoke("set_BlogConfigReference", param_BlogConfigReference_B12_42, param_BlogConfigReference_B12_43);
+                System.Type[] types = new System.Type[1] { typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogConfig>)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_BlogConfigReference", types, args);
             }
         }
 
@@ -625,16 +625,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_BlogUser@0")]
             get
             {
-                System.Type[] param_BlogUser_B13_44 = new System.Type[0];
-                object[] param_BlogUser_B13_45 = new object[0];
-                return (Gardetec.DataLayer.Models.BlogUser)m_privateObject.Invoke("get_BlogUser", param_BlogUser_B13_44, param_BlogUser_B13_45);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (Gardetec.DataLayer.Models.BlogUser)m_privateObject.Invoke("get_BlogUser", types, args);
             }
             [Shadowing("set_BlogUser@1")]
             set
             {
-                System.Type[] param_BlogUser_B13_46 = new System.Type[1] { typeof(Gardetec.DataLayer.Models.BlogUser)};
-                object[] param_BlogUser_B13_47 = new object[1] { value};
-                m_privateObject.Invoke("set_BlogUser", param_BlogUser_B13_46, param_BlogUser_B13_47);
+                System.Type[] types = new System.Type[1] { typeof(Gardetec.DataLayer.Models.BlogUser)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_BlogUser", types, args);
             }
         }
 
@@ -648,16 +648,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_BlogUserReference@0")]
             get
             {
-                System.Type[] param_BlogUserReference_B14_48 = new System.Type[0];
-                object[] param_BlogUserReference_B14_49 = new object[0];
-                return (System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogUser>)m_privateObject.Invoke("get_BlogUserReference", param_BlogUserReference_B14_48, param_BlogUserReference_B14_49);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogUser>)m_privateObject.Invoke("get_BlogUserReference", types, args);
             }
             [Shadowing("set_BlogUserReference@1")]
             set
             {
-                System.Type[] param_BlogUserReference_B14_50 = new System.Type[1] { typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogUser>)};
-                object[] param_BlogUserReference_B14_51 = new object[1] { value};
-                m_privateObject.Invoke("set_BlogUserReference", param_BlogUserReference_B14_50, param_BlogUserReference_B14_51);
+                System.Type[] types = new System.Type[1] { typeof(System.Data.Entity.Core.Objects.DataClasses.EntityReference<Gardetec.DataLayer.Models.BlogUser>)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_BlogUserReference", types, args);
             }
         }
 
@@ -671,16 +671,16 @@ namespace Gardetec.DataLayer.Models
             [Shadowing("get_BlogEntryCategories@0")]
             get
             {
-                System.Type[] param_BlogEntryCategories_B15_52 = new System.Type[0];
-                object[] param_BlogEntryCategories_B15_53 = new object[0];
-                return (System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Gardetec.DataLayer.Models.BlogEntryCategory>)m_privateObject.Invoke("get_BlogEntryCategories", param_BlogEntryCategories_B15_52, param_BlogEntryCategories_B15_53);
+                System.Type[] types = new System.Type[0];
+                object[] args = new object[0];
+                return (System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Gardetec.DataLayer.Models.BlogEntryCategory>)m_privateObject.Invoke("get_BlogEntryCategories", types, args);
             }
             [Shadowing("set_BlogEntryCategories@1")]
             set
             {
-                System.Type[] param_BlogEntryCategories_B15_54 = new System.Type[1] { typeof(System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Gardetec.DataLayer.Models.BlogEntryCategory>)};
-                object[] param_BlogEntryCategories_B15_55 = new object[1] { value};
-                m_privateObject.Invoke("set_BlogEntryCategories", param_BlogEntryCategories_B15_54, param_BlogEntryCategories_B15_55);
+                System.Type[] types = new System.Type[1] { typeof(System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Gardetec.DataLayer.Models.BlogEntryCategory>)};
+                object[] args = new object[1] { value};
+                m_privateObject.Invoke("set_BlogEntryCategories", types, args);
             }
         }
 

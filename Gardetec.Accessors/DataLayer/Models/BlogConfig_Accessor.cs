@@ -4,7 +4,7 @@ namespace Gardetec.DataLayer.Models
     using System.Data.Entity.Core.Objects.DataClasses;
     using System.Data.Entity.Core.Objects;
     // <summary>
-    ///This is a NativeStub class for BlogConfig
+    ///This is an accessor class for BlogConfig
     ///</summary>
     [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Gardetec.DataLayer.Models.BlogConfig")]
     public class BlogConfig_Accessor : global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow
