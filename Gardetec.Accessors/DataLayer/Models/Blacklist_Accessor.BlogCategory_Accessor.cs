@@ -64,13 +64,13 @@ namespace Gardetec.DataLayer.Models
         public static Blacklist CreateBlacklist(int blacklistId, int blogConfigId, string emailAddress, System.DateTime createDate)
         {
             System.Type[] types = { typeof(int), 
-                                                                      typeof(int), 
-                                                                      typeof(string), 
-                                                                      typeof(System.DateTime)};
+                                    typeof(int),
+                                    typeof(string),
+                                    typeof(System.DateTime)};
             object[] args = { blacklistId, 
-                                                                       blogConfigId, 
-                                                                       emailAddress, 
-                                                                       createDate};
+                              blogConfigId,
+                              emailAddress,
+                              createDate};
             return (Blacklist)m_privateType.InvokeStatic("CreateBlacklist", types, args);
         }
 
@@ -346,19 +346,19 @@ namespace Gardetec.DataLayer.Models
         public static BlogCategory CreateBlogCategory(int blogCategoryId, int blogConfigId, string title, System.DateTime createDate, int createdById, System.DateTime lastUpdateDate, int lastUpdatedById)
         {
             System.Type[] types = { typeof(int), 
-                                                                          typeof(int), 
-                                                                          typeof(string), 
-                                                                          typeof(System.DateTime), 
-                                                                          typeof(int), 
-                                                                          typeof(System.DateTime), 
-                                                                          typeof(int)};
+                                    typeof(int),
+                                    typeof(string),
+                                    typeof(System.DateTime),
+                                    typeof(int),
+                                    typeof(System.DateTime),
+                                    typeof(int)};
             object[] args = { blogCategoryId, 
-                                                                           blogConfigId, 
-                                                                           title, 
-                                                                           createDate, 
-                                                                           createdById, 
-                                                                           lastUpdateDate, 
-                                                                           lastUpdatedById};
+                              blogConfigId,
+                              title,
+                              createDate,
+                              createdById,
+                              lastUpdateDate,
+                              lastUpdatedById};
             return (BlogCategory)m_privateType.InvokeStatic("CreateBlogCategory", types, args);
         }
 

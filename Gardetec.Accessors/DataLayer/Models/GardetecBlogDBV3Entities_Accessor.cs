@@ -421,7 +421,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<Blacklist>)((ObjectSet<Blacklist>)(value)));
+                return ((ObjectSet<Blacklist>)(value));
             }
             set
             {
@@ -440,7 +440,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<BlogConfig>)((ObjectSet<BlogConfig>)(value)));
+                return ((ObjectSet<BlogConfig>)(value));
             }
             set
             {
@@ -459,7 +459,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<BlogEntry>)((ObjectSet<BlogEntry>)(value)));
+                return ((ObjectSet<BlogEntry>)(value));
             }
             set
             {
@@ -478,7 +478,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<BlogEntryCategory>)((ObjectSet<BlogEntryCategory>)(value)));
+                return ((ObjectSet<BlogEntryCategory>)(value));
             }
             set
             {
@@ -497,7 +497,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<BlogEntryViewCount>)((ObjectSet<BlogEntryViewCount>)(value)));
+                return ((ObjectSet<BlogEntryViewCount>)(value));
             }
             set
             {
@@ -516,7 +516,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<BlogFeedback>)((ObjectSet<BlogFeedback>)(value)));
+                return ((ObjectSet<BlogFeedback>)(value));
             }
             set
             {
@@ -535,7 +535,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<BlogFeedbackAuthor>)((ObjectSet<BlogFeedbackAuthor>)(value)));
+                return ((ObjectSet<BlogFeedbackAuthor>)(value));
             }
             set
             {
@@ -554,7 +554,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<BlogLog>)((ObjectSet<BlogLog>)(value)));
+                return ((ObjectSet<BlogLog>)(value));
             }
             set
             {
@@ -573,7 +573,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<BlogMedia>)((ObjectSet<BlogMedia>)(value)));
+                return ((ObjectSet<BlogMedia>)(value));
             }
             set
             {
@@ -592,7 +592,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<BlogMenuItem>)((ObjectSet<BlogMenuItem>)(value)));
+                return ((ObjectSet<BlogMenuItem>)(value));
             }
             set
             {
@@ -611,7 +611,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<BlogPage>)((ObjectSet<BlogPage>)(value)));
+                return ((ObjectSet<BlogPage>)(value));
             }
             set
             {
@@ -630,7 +630,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<BlogRole>)((ObjectSet<BlogRole>)(value)));
+                return ((ObjectSet<BlogRole>)(value));
             }
             set
             {
@@ -649,7 +649,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<BlogUser>)((ObjectSet<BlogUser>)(value)));
+                return ((ObjectSet<BlogUser>)(value));
             }
             set
             {
@@ -668,7 +668,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<BlogUserRole>)((ObjectSet<BlogUserRole>)(value)));
+                return ((ObjectSet<BlogUserRole>)(value));
             }
             set
             {
@@ -687,7 +687,7 @@ namespace Gardetec.DataLayer.Models
                 {
                     value = objectType.GetMethod("AttachShadow").Invoke(null, new object[] { value });
                 }
-                return ((ObjectSet<BlogCategory>)((ObjectSet<BlogCategory>)(value)));
+                return ((ObjectSet<BlogCategory>)(value));
             }
             set
             {
